@@ -1,0 +1,825 @@
+using Garsarix.Entity;
+using System.Collections.Generic;
+using System.Text;
+
+namespace Garsarix.External
+{
+    /// <summary>
+    /// スタブコントローラクラス
+    /// コントローラが未定義でも動作させるために用意しています
+    /// </summary>
+    class StubController : IController
+    {
+        /// <summary>
+        /// These fields are static, so the position and alarm state are shared by every
+        /// StubController and survive the creation of a new one.
+        /// </summary>
+        private static int posNow = 0;
+        private static List<ushort> almList = new List<ushort>();
+        private static int almIndex = 0;
+
+        #region コンストラクタ
+
+        /// <summary>
+        /// スタブコントローラ生成メソッド
+        /// </summary>
+        public StubController()
+        {
+            // almList is static and never cleared, so each construction appends the full set
+            // again: two instances leave every code in the list twice.
+            almList.Add(0X0080);	//1.動作中での設定が不可能です
+            almList.Add(0X0082);	//2.サーボ駆動中での設定が不可能です。
+            almList.Add(0X0084);	//3.電源投入時主回路電圧不足です
+            almList.Add(0X0090);	//4.緊急停止中です。
+            almList.Add(0X00A1);	//5.設定内容に矛盾がありますNo:1
+            almList.Add(0X00A2);	//6.設定内容に矛盾がありますNo:2
+            almList.Add(0X00A3);	//7.設定内容に矛盾がありますNo:3
+            almList.Add(0X00A7);	//8.フラグが変です。
+
+            almList.Add(0X00A8);	//11.設定内容に重複があります。
+
+            almList.Add(0X00B4);	//13.原点復帰異常
+            almList.Add(0X00B5);	//14.オーバトラベル確定
+            almList.Add(0X00B6);	//15.位置偏差異常
+            almList.Add(0X00B7);	//16.推力不足異常
+            almList.Add(0X00B8);	//17.ファンクションインタロックが無効にならないため、原点復帰ができません。
+            almList.Add(0X00BA);	//18.緊急停止が実施されています。
+            almList.Add(0X00BE);	//19.サーボドライバが送信フレームフォーマットエラーを検出しました。
+            almList.Add(0X00C0);	//20.サーボドライバから受信エラーフレームを受信しました。
+            almList.Add(0X00C1);	//21.ダウンロードした移動プログラム番号が有効でありません
+            almList.Add(0X00C8);	//22.サーボドライバからサーボアラームをモニタしました。
+            almList.Add(0X00C9);	//23.かなりの速さで複数のスイッチがオンになりました。
+            almList.Add(0X00CA);	//24.過電流を検出しました。
+            almList.Add(0X00CB);	//25.位置偏差過大を検出しました。
+            almList.Add(0X00CC);	//26.アンプ温度異常
+            almList.Add(0X00CE);	//28.モードが１(AC100V)になっています。
+            almList.Add(0X00D2);
+            almList.Add(0X00D6);
+            almList.Add(0X00D8);	//31.本体の方向が異常です。
+            almList.Add(0X00D9);	//32.本体が逆方向に設置されています。
+            almList.Add(0X00DC);	//35.内部電源が+10Vに限定されました。
+            almList.Add(0X00E0);
+            almList.Add(0X00E5);
+            almList.Add(0X00E7);
+
+            almList.Add(0X00E8);	//39.ファーム欠損（SUM不一致）
+            almList.Add(0X00E9);	//40.ハードウェア異常（ROM）
+            almList.Add(0X00EA);	//41.ハードウェア異常（RAM）
+            almList.Add(0X00F0);	//46.ファーム実行ステップ不正
+            almList.Add(0X00F4);	//50.無命令割込発生
+            almList.Add(0X00F5);	//51.不正アクセス割込発生
+            almList.Add(0X00F6);
+            almList.Add(0X00F8);	//52.たまたま、加速度が１００００ｇになりました。
+            almList.Add(0X00FA);
+            almList.Add(0X00FC);
+
+            almList.Add(0X0FFF);	//59.エラー無し
+        }
+        #endregion
+
+        #region パブリック関数
+
+        public void SetLanguage(int lang)
+        {
+            
+        }
+
+        public void CreateInstance()
+        {
+            
+        }
+
+        public void DeleteInstance()
+        {
+            
+        }
+
+        public int SetNoAxis(int NoAxis)
+        {
+            return 0;
+        }
+
+        public int GetNoAxis()
+        {
+            return 0;
+        }
+
+        public void Connect(int comPort)
+        {
+            
+        }
+
+        /// <summary>
+        /// Always ON, and no Connect call is needed first.
+        /// </summary>
+        public CONNECT CheckFinishConnect()
+        {
+            return CONNECT.ON;
+        }
+
+        /// <summary>
+        /// コントローラのオンライン状態を確認する
+        /// </summary>
+        /// <returns>コントローラのオンライン状態</returns>
+        /// <see>RT1 A-ACT CMD-012</see>
+        public CONNECT CheckOnline()
+        {
+            return CONNECT.ON;
+        }
+
+        /// <summary>
+        /// Returns 1 without opening any port.
+        /// </summary>
+        public int StartChkPortAxis(int NoPort)
+        {
+            return 1;
+        }
+
+        /// <summary>
+        /// 接続軸数取得ステータスを取得する
+        /// 0:デバイスオープン失敗
+        /// 1:接続軸数、接続機種パターン取得成功
+        /// 2:接続軸数、接続機種パターン取得エラー（E-7540）通信エラー
+        /// 3:接続軸数、接続機種パターン取得エラー（E-7541）バージョン不一致
+        /// 4:接続軸数、接続機種パターン取得エラー（E-7544）バージョン情報取得中
+        /// -1:何もしていない状態
+        /// </summary>
+        /// <returns>ステータス情報</returns>
+        public int GetStatPtnNoAxis()
+        {
+            // Always 1, the success value in the list above.
+            return 1;
+        }
+
+        /// <summary>
+        /// 接続軸数、モデルパターン取得
+        /// </summary>
+        /// <returns></returns>
+        public SPtnNoAxis GetPtnAxisConnect()
+        {
+            // Only the axis pattern is set; every other field keeps its default.
+            SPtnNoAxis sptnNoAxis = new SPtnNoAxis();
+            sptnNoAxis.PtnNoAxis = 1;
+
+            return sptnNoAxis;
+        }
+
+        /// <summary>
+        /// コントローラはRTCとの同期機能をサポートしているか確認する
+        /// </summary>
+        public int CheckSupportRTC()
+        {
+            // Always 1, so RTC sync is reported as supported.
+            return 1;
+        }
+
+        /// <summary>
+        /// 管理者画面のファンクションインタロック解除状態を確認する
+        /// </summary>
+        /// <returns></returns>
+        public int CheckFuncEnable()
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// ファンクションインタロック解除（無効化）を要求する
+        /// </summary>
+        /// <returns>エラー情報</returns>
+        /// <see>RT1 A-ACT CMD-013</see>
+        public int SetInvalidEnable()
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// 手動モードを設定する
+        /// </summary>
+        /// <param name="manu">手動モード</param>
+        public int ChangeModeManu(int manu)
+        {
+            return 0;
+        }
+
+
+        #region 未使用メソッド
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-004:ポート切断要求
+        /// </summary>
+        public void DisConnect()
+        {
+        }
+
+        #endregion
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-030:原点出し前サーボ状態を変更要求(ＳＲＶ－ＯＮ)
+        /// </summary>
+        public void SrvOn()
+        {
+        }
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-030:原点出し前サーボ状態を変更要求(ＳＲＶ－ＯＦＦ)
+        /// </summary>
+        public void SrvOff()
+        {
+        }
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-091:入力構成要素の取得(各部範囲取得)
+        /// </summary>
+        /// <param name="condAttr">属性値</param>
+        public void GetInputRange(ConditionAttr condAttr)
+        {
+            // Every attribute gets the same settings: a two-decimal format (12.5 shows as "12.50")
+            // and the range -10000000 to 10000000.
+            for (int i = 0; i < condAttr.AttrLength; i++)
+            {
+                condAttr[i].Format = "{0:f2}";
+                condAttr[i].nl = 9;
+                condAttr[i].dl = 2;
+                condAttr[i].Min = -10000000;
+                condAttr[i].Max = 10000000;
+                condAttr[i].TypDat = 0;
+            }
+        }
+        
+
+        /// <summary>
+        /// 初期条件の要素を取得する
+        /// </summary>
+        /// <returns></returns>
+        public ConditionEntity GetValInitPos()
+        {
+            // The same fixed starting values are returned on every call.
+            ConditionEntity condtion = new ConditionEntity();
+            condtion.StopPosition = 0;
+            condtion.Vel = 100;
+            condtion.Acc = 200;
+            condtion.Dcl = 200;
+            condtion.Power = 30;
+            condtion.PushWidth = 10;
+
+            return condtion;
+        }
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-093:タクトタイムの算出
+        /// </summary>
+        /// <param name="condList">
+        /// 移動条件リスト</param>
+        /// <param name="route">
+        /// 移動経路番号（ルート１）</param>
+        /// <param name="tactTime">
+        /// 経路単位のタクトタイム</param>
+        public void CalcTactTimeTotal(List<ConditionEntity> condList, TACT_ROUTE route, ref uint tactTime, SelectItemEntity selectItem)
+        {
+        }
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-103:機能選択要素の取得
+        /// </summary>
+        /// <returns>機能選択要素</returns>
+        public SelectItemEntity GetSelectItem()
+        {
+            // All three GetSelectItem variants return the same fixed selection: push on, three
+            // stop points, and both mid points.
+            SelectItemEntity retSelectItem = new SelectItemEntity();
+            retSelectItem.Push = SelectItemEntity.PUSH.ON;
+            retSelectItem.StopPosition = SelectItemEntity.STOP_POSITION.POINT_3;
+            retSelectItem.MidPoint = SelectItemEntity.MID_POINT.BOTH_ON;
+
+            return retSelectItem;
+        }
+        public SelectItemEntity GetSelectItem(List<ConditionEntity> conditionList)
+        {
+            SelectItemEntity retSelectItem = new SelectItemEntity();
+            retSelectItem.Push = SelectItemEntity.PUSH.ON;
+            retSelectItem.StopPosition = SelectItemEntity.STOP_POSITION.POINT_3;
+            retSelectItem.MidPoint = SelectItemEntity.MID_POINT.BOTH_ON;
+
+            return retSelectItem;
+        }
+
+        public SelectItemEntity GetSelectItemByNewMenu(List<ConditionEntity> conditionList)
+        {
+            // Returns a NewMenuEntity typed as SelectItemEntity, so callers can cast it back.
+            SelectItemEntity retSelectItem = new NewMenuEntity();
+            retSelectItem.Push = SelectItemEntity.PUSH.ON;
+            retSelectItem.StopPosition = SelectItemEntity.STOP_POSITION.POINT_3;
+            retSelectItem.MidPoint = SelectItemEntity.MID_POINT.BOTH_ON;
+
+            return retSelectItem;
+        }
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-107:機能選択要素の設定
+        /// </summary>
+        /// <param name="selectItem">機能選択要素</param>
+        public void SetSelectItem(SelectItemEntity selectItem)
+        {
+        }
+
+        public int GetStatSaveSlctItem()
+        {
+            // Fixed status of 100 on every call; the set and save calls beside it do nothing.
+            // GetStatCommPos, GetStatCommCtl, GetStatLoadPara and GetStatSavePara behave the same
+            // way.
+            return 100;
+        }
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-109:位置データ出力
+        /// </summary>
+        /// <param name="conditionList">位置データのリスト</param>
+        /// <param name="selectItem">機能選択要素</param>
+        public void SaveCtlPosData(List<ConditionEntity> conditionList, SelectItemEntity selectItem)
+        {
+        }
+
+        public int GetStatCommPos()
+        {
+            return 100;
+        }
+
+        public int GetStartPointStatus()
+        {
+            return 1;
+        }
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-110:制御状態の取得
+        /// </summary>
+        /// <returns>制御状態</returns>
+        public CtrlStatusEntity GetStatCtrl()
+        {
+            // Each poll returns StatSys 8 and the inching position; nothing else in the status is
+            // set.
+            CtrlStatusEntity ctrlStat = new CtrlStatusEntity();
+            SStatCtlr stat = new SStatCtlr();
+            stat.StatSys = 8;
+            // Advanced once per poll and shared across instances.
+            almIndex++;
+            stat.PosNow_001MM = posNow;
+
+            ctrlStat.StatCtlr = stat;
+
+            return ctrlStat;
+        }
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-052:プログラムリストの設定要求
+        /// </summary>
+        /// <param name="condition">移動条件</param>
+        /// <param name="stopPosition">停止位置</param>
+        public void Move(ConditionEntity condition, SelectItemEntity.STOP_POSITION stopPosition)
+        {
+        }
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-052:プログラムリストの設定要求
+        /// </summary>
+        /// <param name="conditionList">移動条件</param>
+        /// <param name="stopPosition">停止位置</param>
+        public void Move(List<ConditionEntity> conditionList, SelectItemEntity.STOP_POSITION stopPosition)
+        {
+        }
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-052:プログラムリストの設定要求
+        /// </summary>
+        /// <param name="posIndex">保存してある位置のインデックス</param>
+        /// <param name="stopPosition">停止位置</param>
+        public void Move(int posIndex, SelectItemEntity.STOP_POSITION stopPosition)
+        {
+        }
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-073:強制停止要求
+        /// </summary>
+        public void Stop()
+        {
+        }
+
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-074:原点復帰要求
+        /// </summary>
+        public void Home()
+        {
+        }
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-081:インチング移動要求(後退)
+        /// </summary>
+        public void InchingRet()
+        {
+            // Each step moves posNow by 100000 units of PosNow_001MM, with no limit. For example,
+            // Go, Go, Ret leaves 100000.
+            posNow = posNow - 100000;
+        }
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-080:インチング移動要求(前進)
+        /// </summary>
+        public void InchingGo()
+        {
+            // In the default unchecked context, int wraps once it passes int.MaxValue; 21474 steps
+            // in one direction still fit.
+            posNow = posNow + 100000;
+        }
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-079:インチング移動要求
+        /// </summary>
+        /// <param name="distance">インチング距離(mm)</param>
+        public void Inching(int distance)
+        {
+        }
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-019:手動モード切替要求
+        /// </summary>
+        /// <param name="mode">モード</param>
+        public void ChangeModeManu(MODE_MANU mode)
+        {
+        }
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-126:コントローラ種別判断
+        /// </summary>
+        /// <returns>コントローラ種別</returns>
+        public TYPE_CTL GetTypeCtl()
+        {
+            // Always AMEC, whatever is connected.
+            return TYPE_CTL.AMEC;
+        }
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-068:PCデータ保存(MEC→PC)
+        /// </summary>
+        /// <param name="fileName">ファイル名</param>
+        public void BackupData(StringBuilder fileName)
+        {
+        }
+
+        public void SaveCtlBackupData(StringBuilder path)
+        {
+        }
+
+        public int GetStatCommCtl()
+        {
+            return 100;
+        }
+
+        /// <summary>
+        /// アラームをリセットする
+        /// </summary>
+        public void ResetAlarm()
+        {
+        }
+
+        /// <summary>
+        /// リストアップすべきパラメータの値を取得する
+        /// </summary>
+        public void RqstPosData()
+        {
+        }
+
+        public List<ConditionEntity> GetPosData(SelectItemEntity selectItem)
+        {
+            // The selection is ignored, and the same three points come back.
+            return GetPosData();
+        }
+
+        /// <summary>
+        /// リストアップの値を取得する
+        /// </summary>
+        public List<ConditionEntity> GetPosData()
+        {
+            // Three fixed points: 0 first, then 1000 twice.
+            List<ConditionEntity> posList = new List<ConditionEntity>();
+            ConditionEntity condition = new ConditionEntity();
+            condition.StopPosition = 0;
+            condition.Vel = 10000;
+            condition.Acc = 10;
+            condition.Dcl = 10;
+            condition.Echo = 0;
+            posList.Add(condition);
+            ConditionEntity condition1 = new ConditionEntity();
+            condition1.StopPosition = 1000;
+            condition1.Vel = 10000;
+            condition1.Acc = 10;
+            condition1.Dcl = 10;
+            condition1.Echo = 0;
+            posList.Add(condition1);
+            ConditionEntity condition2 = new ConditionEntity();
+            condition2.StopPosition = 1000;
+            condition2.Vel = 10000;
+            condition2.Acc = 10;
+            condition2.Dcl = 10;
+            condition2.Echo = 0;
+            posList.Add(condition2);
+
+            return posList;
+        }
+
+        /// <summary>
+        /// サンプルプログラムを取得する
+        /// <param name="selectItem">機能選択要素</param>
+        /// <returns>サンプルプログラム</returns>
+        /// </summary>
+        public List<ConditionEntity> GetSampleProgram(SelectItemEntity selectItem)
+        {
+            #region 各移動ラインの条件
+
+            // 開始位置の条件
+            List<ConditionEntity> posList = new List<ConditionEntity>();
+            // The start and mid points are always built; the end point is added only for POINT_3.
+            ConditionEntity condition = new ConditionEntity();
+            condition.StopPosition = 0;
+            condition.Vel = 10000;
+            condition.Acc = 10;
+            condition.Dcl = 10;
+            condition.Echo = 0;
+            if (selectItem.PushDirectionRet == SelectItemEntity.PUSH_DIRECTION_RET.ON)
+            {
+                // Power is set to 60 only when pushing is on for that leg. Otherwise it stays at
+                // the ConditionEntity default.
+                condition.Power = 60;
+            }
+            posList.Add(condition);
+
+            // 中間位置の条件
+            ConditionEntity condition1 = new ConditionEntity();
+            condition1.StopPosition = 1000;
+            condition1.Vel = 10000;
+            condition1.Acc = 10;
+            condition1.Dcl = 10;
+            condition1.Echo = 0;
+            if (selectItem.PushDirectionMid == SelectItemEntity.PUSH_DIRECTION_MID.ON)
+            {
+                condition1.Power = 60;
+            }
+            posList.Add(condition1);
+
+            // Any stop setting other than POINT_3 yields two points.
+            if (selectItem.StopPosition == SelectItemEntity.STOP_POSITION.POINT_3)
+            {
+                // 終了位置の条件
+                ConditionEntity condition2 = new ConditionEntity();
+                condition2.StopPosition = 1000;
+                condition2.Vel = 10000;
+                condition2.Acc = 10;
+                condition2.Dcl = 10;
+                condition2.Echo = 0;
+                posList.Add(condition2);
+                if (selectItem.PushDirectionGo == SelectItemEntity.PUSH_DIRECTION_GO.ON)
+                {
+                    condition2.Power = 60;
+                }
+            }
+
+            #endregion
+
+            return posList;
+        }
+
+        public SStatRaccMec GetStatRaccInfo()
+        {
+            SStatRaccMec raccInfo = new SStatRaccMec();
+            raccInfo.flgCheckRacc = false;
+            raccInfo.ulDatRACC = 0;
+
+            return raccInfo;
+        }
+
+        public int GetNumUsrPara()
+        {
+            return 20;
+        }
+
+        public void RequestUsrPara()
+        {
+        }
+
+        public int GetStatLoadPara()
+        {
+            return 100;
+        }
+
+        public List<MecParamEntity> GetUsrPara()
+        {
+            // GetNumUsrPara fixes the count at 20, and each element is the default SParaMec value.
+            SParaMec[] sparaList = new SParaMec[GetNumUsrPara()];
+            List<MecParamEntity> paramList = ParamToEntity(sparaList);
+            return paramList;
+        }
+
+        private List<MecParamEntity> ParamToEntity(SParaMec[] sparaList)
+        {
+            List<MecParamEntity> paramList = new List<MecParamEntity>();
+            MecParamEntity mecParamEntity;
+            // One entity per array element, in the same order; an empty array gives an empty list.
+            foreach (SParaMec spara in sparaList)
+            {
+                mecParamEntity = new MecParamEntity();
+                mecParamEntity.paraMec = spara;
+                paramList.Add(mecParamEntity);
+            }
+
+            return paramList;
+        }
+
+        public VersionInfo GetVerInfo()
+        {
+            // A default-constructed VersionInfo, with no fields filled in.
+            VersionInfo verInfo = new VersionInfo();
+
+            return verInfo;
+        }
+
+        public void ErrListRefresh()
+        {
+        }
+        public int ChkRefreshErrorList()
+        {
+            return 1;
+        }
+
+        public List<AlermEntity> GetAlarmList()
+        {
+            // One fixed alarm. Its message is 70 characters long: the digits 0 to 9 repeated seven
+            // times.
+            List<AlermEntity> alermList = new List<AlermEntity>();
+            AlermEntity alerm = new AlermEntity();
+            alerm.Histry = 1;
+            alerm.Code = 1;
+            alerm.Detail = 1;
+            alerm.Address = 0;
+            alerm.Time = 0;
+            alerm.Message = "0123456789012345678901234567890123456789012345678901234567890123456789";
+            alermList.Add(alerm);
+
+            return alermList;
+        }
+
+        public PioEntity GetInfoPio()
+        {
+            // A new, empty PioEntity on every call; GetIoInfo fills nothing in.
+            return new PioEntity();
+        }
+
+        public void GetIoInfo(PioEntity pio)
+        {
+        }
+
+        public void SetOutPort()
+        {
+        }
+
+        public void SetOutPort(ushort u)
+        {
+        }
+
+        public void RstOutPort()
+        {
+        }
+
+        public void ErrListSaveFile(string filePath)
+        {
+        }
+
+        public void ErrListClear()
+        {
+        }
+
+        public void InitParaExec()
+        {
+        }
+
+        public int ChkCmpltInitPara()
+        {
+            return 1;
+        }
+
+        public void SaveFileBackupData(string path)
+        {
+        }
+
+        public void RestoreSysPara(string path)
+        {
+        }
+
+        public void RestorePosData(string path)
+        {
+        }
+
+        public int GetStatSavePara()
+        {
+            return 100;
+        }
+
+        public void ErrListPrint(SPrintInfo sPrint)
+        {
+        }
+
+        /// <summary>
+        /// RT1.00-ICF-A-ACT-CMD-065:ユーザ変数設定チェック要求(パラメータ)
+        /// </summary>
+        /// <param name="index">パラメータインデックス番号</param>
+        /// <param name="value">パラメータの値</param>
+        /// <returns>0:エラーなし 1～:エラーありかつ結果NG 11～41:エラー有</returns>
+        /// <remarks>（性善説動作仕様書 29.マジックナンバー解析 参照）</remarks>
+        public int CheckValUsrPara(int index, int value)
+        {
+            // Returns 0, the no-error value in the comment above, for any index and value.
+            return 0;
+        }
+
+        public int SaveCtlUsrPara(List<MecParamEntity> paramList)
+        {
+            return 0;
+        }
+
+        public void SaveFileTestProgram(List<ConditionEntity> conditionList, SelectItemEntity selectItem, string fileName)
+        {
+        }
+
+        public void InitPosAll()
+        {
+        }
+
+        public int ChkCmpltInitPos()
+        {
+            return 1;
+        }
+
+        public void ReqTimeNow()
+        {
+        }
+
+        public int SetTimeRTC(STimeDvd sTime)
+        {
+            return 0;
+        }
+
+        public void SyncPCTime()
+        {
+        }
+
+        /// <summary>
+        /// 現在時刻の取得
+        /// </summary>
+        public STimeDvd GetTimeNow()
+        {
+            // The same clock reading on every call. SetTimeRTC and SyncPCTime do not change it.
+            STimeDvd sTimeDvd = new STimeDvd();
+            sTimeDvd.Year = 11;
+            sTimeDvd.Month = 8;
+            sTimeDvd.Day = 31;
+            sTimeDvd.Hour = 20;
+            sTimeDvd.Minute = 56;
+            sTimeDvd.Second = 51;
+
+            return sTimeDvd;
+        }
+
+        public int GetStatRfrshTimeNow()
+        {
+            return 1;
+        }
+
+        public int GetStatSetRTC()
+        {
+            return 1;
+        }
+
+        public int CheckMainteInfo()
+        {
+            return 1;
+        }
+
+        /// <summary>
+        /// マスターの保存されたメンテナンス情報を、コントローラ動作中メモリに書き込む
+        /// </summary>
+        /// <param name="NoAryMnt"></param>
+        /// <param name="ulDat"></param>
+        public int SetMainteInfo(int NoAryMnt, uint ulDat)
+        {
+            return 0;
+        }
+
+        public SMainteInfo GetMainteInfo()
+        {
+            // Fixed counters; SetMainteInfo does not change them.
+            SMainteInfo sMainteInfo = new SMainteInfo();
+            sMainteInfo.TLMC = 123;   //推力発生回数
+            sMainteInfo.ODOM = 4567;  //総移動距離
+
+            return sMainteInfo;
+        }
+
+        #endregion
+    }
+}
