@@ -22,8 +22,7 @@ namespace Garsarix
 
             mSrv = new MecService();
 
-            // The sample path never sets ConditionList. Next relies on that null to build a new
-            // list.
+            // ConditionList stays null, so Next builds a new list.
             SelectItem = selectItem;
             InitForm(selectItem);
         }
@@ -151,9 +150,9 @@ namespace Garsarix
             }
 
             List<ConditionEntity> lstCond = new List<ConditionEntity>();
-            // A null ConditionList means the form came from the sample constructor. Then one blank
-            // condition is created per stop position, each with echo off. For example, a
-            // StopPosition of 4 gives four entries.
+            // A null ConditionList means no program was handed in. Then one blank condition is
+            // created per stop position, each with echo off. For example, a StopPosition of 4
+            // gives four entries.
             if (this.ConditionList == null)
             {
                 for (int i = 0; i < (int)SelectItem.StopPosition; i++)
@@ -165,9 +164,7 @@ namespace Garsarix
             }
             else
             {
-                // When a list exists, it is rebuilt from GetPosData and replaces the field. The
-                // next screen then gets the fresh data, not the list passed into the constructor.
-                ConditionList = ctrl.GetPosData(SelectItem);
+                // The list handed in (for example the chosen sample) goes on to the editor.
                 lstCond = ConditionList;
             }
 
