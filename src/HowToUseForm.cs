@@ -1,6 +1,6 @@
 using System;
 using Garsarix.Entity;
-using Garsarix.Utility;
+using Garsarix.Parts;
 using System.Windows.Forms;
 using Garsarix.Service;
 

@@ -1,6 +1,5 @@
 using System;
 using Garsarix.External;
-using Garsarix.Common;
 using Garsarix.Util;
 
 namespace Garsarix.Entity

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using MecCom;
 using Garsarix.External;
 using Garsarix.Parts;
 

@@ -10,6 +10,15 @@ namespace Garsarix.Parts
 {
     public partial class SideMenu : UserControl
     {
+        /// <summary>使い方メニュー(HowToMenuEntity)の行</summary>
+        public enum MENU_INDEX
+        {
+            MAIN = 0,       // ﾒｲﾝ
+            OPE = 1,        // 作業単位
+            CONFIRM = 2,    // 確定
+            SAVE = 3        // 保存
+        }
+
         /// <summary>矢印位置の調整値</summary>
         private int arroPosY = -5;
 

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Garsarix.Common;
 using Garsarix.Entity;
 using Garsarix.Util;
-using Garsarix.Logic;
 using Garsarix.Service;
 
 namespace Garsarix.Parts

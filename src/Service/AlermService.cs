@@ -4,7 +4,6 @@ using System.Text;
 using Garsarix.External;
 using Garsarix.Entity;
 using System.Windows.Forms;
-using Garsarix.Common;
 
 namespace Garsarix.Service
 {
