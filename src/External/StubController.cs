@@ -1,12 +1,17 @@
 using Garsarix.Entity;
+using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
 using System.Text;
 
 namespace Garsarix.External
 {
     /// <summary>
     /// スタブコントローラクラス
-    /// コントローラが未定義でも動作させるために用意しています
+    /// コントローラ機器とそのネイティブライブラリ GarsaRixLib.dll の代わり(スタンドイン)。
+    /// 設定 CONNECT_TYPE が "0" のとき使われ、書き込まれたプログラム・パラメータ・時計・
+    /// メンテナンス情報・出力を静的な状態に保持して、読み出しでそれを返す。
     /// </summary>
     class StubController : IController
     {
@@ -18,7 +23,36 @@ namespace Garsarix.External
         private static List<ushort> almList = new List<ushort>();
         private static int almIndex = 0;
 
+        /// <summary>ユーザーパラメータ数(MaintenanceForm が [25] TMCT と [26] ODOT を読む)</summary>
+        private const int NUM_USR_PARA = 27;
+
+        /// <summary>保持しているプログラム(ネイティブと同じ ST1, ST3, ST2 の並び)と選択項目</summary>
+        private static SPosDataMec[] posData;
+        private static SSlctItemVal slctItem;
+        /// <summary>保持しているユーザーパラメータ</summary>
+        private static SParaMec[] paraList = InitialParams();
+        /// <summary>保持しているメンテナンス情報</summary>
+        private static SMainteInfo mainteInfo = new SMainteInfo { TLMC = 123, ODOM = 4567 };
+        /// <summary>コントローラの時計とPCの時計の差</summary>
+        private static TimeSpan clockOffset = TimeSpan.Zero;
+        /// <summary>入力・出力ポートの状態</summary>
+        private static ushort statDI = 0;
+        private static ushort statDO = 0;
+        /// <summary>アラーム履歴</summary>
+        private static List<AlermEntity> alarmHistory;
+
+        /// <summary>現在のアラームコード(0 はアラーム無し)。テストや試しでアラームを起こすときに設定する。</summary>
+        internal static ushort AlarmCodeNow { get; set; }
+
         #region コンストラクタ
+
+        /// <summary>
+        /// 初期のプログラムを保持する
+        /// </summary>
+        static StubController()
+        {
+            InitProgram();
+        }
 
         /// <summary>
         /// スタブコントローラ生成メソッド
@@ -160,6 +194,7 @@ namespace Garsarix.External
             // Only the axis pattern is set; every other field keeps its default.
             SPtnNoAxis sptnNoAxis = new SPtnNoAxis();
             sptnNoAxis.PtnNoAxis = 1;
+            sptnNoAxis.TypeCtl = (int)GetTypeCtl();
 
             return sptnNoAxis;
         }
@@ -283,21 +318,16 @@ namespace Garsarix.External
         /// <returns>機能選択要素</returns>
         public SelectItemEntity GetSelectItem()
         {
-            // All three GetSelectItem variants return the same fixed selection: push on, three
-            // stop points, and both mid points.
+            // The selection last written by SetSelectItem (or restored from a file).
             SelectItemEntity retSelectItem = new SelectItemEntity();
-            retSelectItem.Push = SelectItemEntity.PUSH.ON;
-            retSelectItem.StopPosition = SelectItemEntity.STOP_POSITION.POINT_3;
-            retSelectItem.MidPoint = SelectItemEntity.MID_POINT.BOTH_ON;
+            SelectItemEntity.StructToEntity(slctItem, retSelectItem);
 
             return retSelectItem;
         }
         public SelectItemEntity GetSelectItem(List<ConditionEntity> conditionList)
         {
             SelectItemEntity retSelectItem = new SelectItemEntity();
-            retSelectItem.Push = SelectItemEntity.PUSH.ON;
-            retSelectItem.StopPosition = SelectItemEntity.STOP_POSITION.POINT_3;
-            retSelectItem.MidPoint = SelectItemEntity.MID_POINT.BOTH_ON;
+            SelectItemEntity.StructToEntity(slctItem, retSelectItem, conditionList);
 
             return retSelectItem;
         }
@@ -306,9 +336,7 @@ namespace Garsarix.External
         {
             // Returns a NewMenuEntity typed as SelectItemEntity, so callers can cast it back.
             SelectItemEntity retSelectItem = new NewMenuEntity();
-            retSelectItem.Push = SelectItemEntity.PUSH.ON;
-            retSelectItem.StopPosition = SelectItemEntity.STOP_POSITION.POINT_3;
-            retSelectItem.MidPoint = SelectItemEntity.MID_POINT.BOTH_ON;
+            SelectItemEntity.StructToEntity(slctItem, retSelectItem, conditionList);
 
             return retSelectItem;
         }
@@ -319,11 +347,12 @@ namespace Garsarix.External
         /// <param name="selectItem">機能選択要素</param>
         public void SetSelectItem(SelectItemEntity selectItem)
         {
+            slctItem = SelectItemEntity.EntityToStructure(selectItem);
         }
 
         public int GetStatSaveSlctItem()
         {
-            // Fixed status of 100 on every call; the set and save calls beside it do nothing.
+            // The stand-in finishes every transfer at once, so the status is always 100 (done).
             // GetStatCommPos, GetStatCommCtl, GetStatLoadPara and GetStatSavePara behave the same
             // way.
             return 100;
@@ -336,6 +365,7 @@ namespace Garsarix.External
         /// <param name="selectItem">機能選択要素</param>
         public void SaveCtlPosData(List<ConditionEntity> conditionList, SelectItemEntity selectItem)
         {
+            posData = MecController.PosEntityToStructure(conditionList, selectItem);
         }
 
         public int GetStatCommPos()
@@ -354,11 +384,14 @@ namespace Garsarix.External
         /// <returns>制御状態</returns>
         public CtrlStatusEntity GetStatCtrl()
         {
-            // Each poll returns StatSys 8 and the inching position; nothing else in the status is
-            // set.
+            // Each poll returns StatSys 8 (homed), the inching position, the alarm code held and
+            // the port states.
             CtrlStatusEntity ctrlStat = new CtrlStatusEntity();
             SStatCtlr stat = new SStatCtlr();
             stat.StatSys = 8;
+            stat.AlarmCodeNow = AlarmCodeNow;
+            stat.StatDI = statDI;
+            stat.StatDO = statDO;
             // Advanced once per poll and shared across instances.
             almIndex++;
             stat.PosNow_001MM = posNow;
@@ -407,6 +440,7 @@ namespace Garsarix.External
         /// </summary>
         public void Home()
         {
+            posNow = 0;
         }
 
         /// <summary>
@@ -461,10 +495,12 @@ namespace Garsarix.External
         /// <param name="fileName">ファイル名</param>
         public void BackupData(StringBuilder fileName)
         {
+            SaveFile(fileName.ToString(), true);
         }
 
         public void SaveCtlBackupData(StringBuilder path)
         {
+            SaveFile(path.ToString(), true);
         }
 
         public int GetStatCommCtl()
@@ -477,6 +513,7 @@ namespace Garsarix.External
         /// </summary>
         public void ResetAlarm()
         {
+            AlarmCodeNow = 0;
         }
 
         /// <summary>
@@ -488,8 +525,8 @@ namespace Garsarix.External
 
         public List<ConditionEntity> GetPosData(SelectItemEntity selectItem)
         {
-            // The selection is ignored, and the same three points come back.
-            return GetPosData();
+            // The program last saved, as many rows as the selection has stop points.
+            return MecController.PosStructureToEntity(posData, selectItem);
         }
 
         /// <summary>
@@ -497,31 +534,7 @@ namespace Garsarix.External
         /// </summary>
         public List<ConditionEntity> GetPosData()
         {
-            // Three fixed points: 0 first, then 1000 twice.
-            List<ConditionEntity> posList = new List<ConditionEntity>();
-            ConditionEntity condition = new ConditionEntity();
-            condition.StopPosition = 0;
-            condition.Vel = 10000;
-            condition.Acc = 10;
-            condition.Dcl = 10;
-            condition.Echo = 0;
-            posList.Add(condition);
-            ConditionEntity condition1 = new ConditionEntity();
-            condition1.StopPosition = 1000;
-            condition1.Vel = 10000;
-            condition1.Acc = 10;
-            condition1.Dcl = 10;
-            condition1.Echo = 0;
-            posList.Add(condition1);
-            ConditionEntity condition2 = new ConditionEntity();
-            condition2.StopPosition = 1000;
-            condition2.Vel = 10000;
-            condition2.Acc = 10;
-            condition2.Dcl = 10;
-            condition2.Echo = 0;
-            posList.Add(condition2);
-
-            return posList;
+            return GetPosData(GetSelectItem());
         }
 
         /// <summary>
@@ -557,7 +570,9 @@ namespace Garsarix.External
             condition1.Acc = 10;
             condition1.Dcl = 10;
             condition1.Echo = 0;
-            if (selectItem.PushDirectionMid == SelectItemEntity.PUSH_DIRECTION_MID.ON)
+            // In two-point mode this is the end point, so its push follows the outbound leg.
+            if (selectItem.PushDirectionMid == SelectItemEntity.PUSH_DIRECTION_MID.ON
+                || (selectItem.StopPosition != SelectItemEntity.STOP_POSITION.POINT_3 && selectItem.PushDirectionGo == SelectItemEntity.PUSH_DIRECTION_GO.ON))
             {
                 condition1.Power = 60;
             }
@@ -568,7 +583,7 @@ namespace Garsarix.External
             {
                 // 終了位置の条件
                 ConditionEntity condition2 = new ConditionEntity();
-                condition2.StopPosition = 1000;
+                condition2.StopPosition = 2000;
                 condition2.Vel = 10000;
                 condition2.Acc = 10;
                 condition2.Dcl = 10;
@@ -596,7 +611,7 @@ namespace Garsarix.External
 
         public int GetNumUsrPara()
         {
-            return 20;
+            return paraList.Length;
         }
 
         public void RequestUsrPara()
@@ -610,9 +625,8 @@ namespace Garsarix.External
 
         public List<MecParamEntity> GetUsrPara()
         {
-            // GetNumUsrPara fixes the count at 20, and each element is the default SParaMec value.
-            SParaMec[] sparaList = new SParaMec[GetNumUsrPara()];
-            List<MecParamEntity> paramList = ParamToEntity(sparaList);
+            // The parameters held, as last saved or initialised.
+            List<MecParamEntity> paramList = ParamToEntity(paraList);
             return paramList;
         }
 
@@ -625,6 +639,13 @@ namespace Garsarix.External
             {
                 mecParamEntity = new MecParamEntity();
                 mecParamEntity.paraMec = spara;
+                mecParamEntity.Number = spara.NoPara;
+                mecParamEntity.Name = spara.NamePara;
+                mecParamEntity.Nl = spara.nl;
+                mecParamEntity.Dl = spara.dl;
+                mecParamEntity.TypeDat = (TYPE_DAT)spara.TypDat;
+                mecParamEntity.Value = spara.ValPara;
+                mecParamEntity.TypeDisp = spara.TypDsp;
                 paramList.Add(mecParamEntity);
             }
 
@@ -649,53 +670,98 @@ namespace Garsarix.External
 
         public List<AlermEntity> GetAlarmList()
         {
-            // One fixed alarm. Its message is 70 characters long: the digits 0 to 9 repeated seven
-            // times.
-            List<AlermEntity> alermList = new List<AlermEntity>();
-            AlermEntity alerm = new AlermEntity();
-            alerm.Histry = 1;
-            alerm.Code = 1;
-            alerm.Detail = 1;
-            alerm.Address = 0;
-            alerm.Time = 0;
-            alerm.Message = "0123456789012345678901234567890123456789012345678901234567890123456789";
-            alermList.Add(alerm);
+            // The history held: one alarm at start, emptied by ErrListClear. Its message is 70
+            // characters long: the digits 0 to 9 repeated seven times.
+            if (alarmHistory == null)
+            {
+                AlermEntity alerm = new AlermEntity();
+                alerm.Histry = 1;
+                alerm.Code = 1;
+                alerm.Detail = 1;
+                alerm.Address = 0;
+                alerm.Time = 0;
+                alerm.Message = "0123456789012345678901234567890123456789012345678901234567890123456789";
+                alarmHistory = new List<AlermEntity> { alerm };
+            }
 
-            return alermList;
+            return new List<AlermEntity>(alarmHistory);
         }
 
         public PioEntity GetInfoPio()
         {
-            // A new, empty PioEntity on every call; GetIoInfo fills nothing in.
-            return new PioEntity();
+            // Sixteen input and sixteen output ports, each with a long and a short name.
+            PioEntity pio = new PioEntity();
+            pio.NumInPortEfct = MecDefine.MAX_NUM_IN_PORT_PORT;
+            pio.NumOutPortEfct = MecDefine.MAX_NUM_OUT_PORT_PORT;
+            pio.PioInNameList = new List<PioNameEntity>();
+            pio.PioOutNameList = new List<PioNameEntity>();
+            for (int i = 0; i < MecDefine.MAX_NUM_IN_PORT_PORT; i++)
+            {
+                pio.PioInNameList.Add(new PioNameEntity { Name_H = "Input " + i, Name_L = "Input " + i, Symbol_H = "IN" + i, Symbol_L = "IN" + i });
+            }
+            for (int i = 0; i < MecDefine.MAX_NUM_OUT_PORT_PORT; i++)
+            {
+                pio.PioOutNameList.Add(new PioNameEntity { Name_H = "Output " + i, Name_L = "Output " + i, Symbol_H = "OUT" + i, Symbol_L = "OUT" + i });
+            }
+            return pio;
         }
 
         public void GetIoInfo(PioEntity pio)
         {
+            // Every port is shown with its long name and the ON/OFF state of its bit.
+            pio.PioInDisp = new List<PioNameEntity>();
+            pio.PioOutDisp = new List<PioNameEntity>();
+            for (int i = 0; i < pio.PioInNameList.Count; i++)
+            {
+                PioNameEntity port = pio.PioInNameList[i];
+                port.NameDisp = port.Name_L;
+                port.SymbolDisp = port.Symbol_L;
+                port.Status = ((statDI >> i) & 1) != 0 ? MecResources.IO_ON : MecResources.IO_OFF;
+                pio.PioInDisp.Add(port);
+            }
+            for (int i = 0; i < pio.PioOutNameList.Count; i++)
+            {
+                PioNameEntity port = pio.PioOutNameList[i];
+                port.NameDisp = port.Name_L;
+                port.SymbolDisp = port.Symbol_L;
+                port.Status = ((statDO >> i) & 1) != 0 ? MecResources.IO_ON : MecResources.IO_OFF;
+                pio.PioOutDisp.Add(port);
+            }
         }
 
         public void SetOutPort()
         {
+            statDO = 0;
         }
 
         public void SetOutPort(ushort u)
         {
+            statDO = u;
         }
 
         public void RstOutPort()
         {
+            statDO = 0;
         }
 
         public void ErrListSaveFile(string filePath)
         {
+            StringBuilder sb = new StringBuilder();
+            foreach (AlermEntity alerm in GetAlarmList())
+            {
+                sb.AppendLine(string.Join(",", alerm.Histry, alerm.Code, alerm.Detail, alerm.Address, alerm.Time, alerm.Message));
+            }
+            File.WriteAllText(filePath, sb.ToString());
         }
 
         public void ErrListClear()
         {
+            alarmHistory = new List<AlermEntity>();
         }
 
         public void InitParaExec()
         {
+            paraList = InitialParams();
         }
 
         public int ChkCmpltInitPara()
@@ -705,14 +771,41 @@ namespace Garsarix.External
 
         public void SaveFileBackupData(string path)
         {
+            SaveFile(path, true);
         }
 
         public void RestoreSysPara(string path)
         {
+            // Reads the "PARA" lines of a backup file: number and value.
+            foreach (string[] item in ReadFile(path, "PARA"))
+            {
+                int no = int.Parse(item[1], CultureInfo.InvariantCulture);
+                paraList[no].ValPara = int.Parse(item[2], CultureInfo.InvariantCulture);
+            }
         }
 
         public void RestorePosData(string path)
         {
+            // Reads the "SELECT" and "POS" lines of a test program or backup file.
+            List<string[]> select = ReadFile(path, "SELECT");
+            List<string[]> pos = ReadFile(path, "POS");
+            if (select.Count != 1 || pos.Count != 3)
+            {
+                throw new ControllerException("RestorePosData");
+            }
+            slctItem.ucNumPos = byte.Parse(select[0][1]);
+            slctItem.flgPush = byte.Parse(select[0][2]);
+            slctItem.bothSol = byte.Parse(select[0][3]);
+            for (int i = 0; i < 3; i++)
+            {
+                posData[i].CmndPosMec.Pos_001MM = int.Parse(pos[i][1], CultureInfo.InvariantCulture);
+                posData[i].CmndPosMec.Vel_001MMperSEC = uint.Parse(pos[i][2], CultureInfo.InvariantCulture);
+                posData[i].CmndPosMec.Acc_001G = uint.Parse(pos[i][3], CultureInfo.InvariantCulture);
+                posData[i].CmndPosMec.Dcl_001G = uint.Parse(pos[i][4], CultureInfo.InvariantCulture);
+                posData[i].CmndPosMec.PushWidth_001MM = uint.Parse(pos[i][5], CultureInfo.InvariantCulture);
+                posData[i].CmndPosMec.PushPwr_PER = uint.Parse(pos[i][6], CultureInfo.InvariantCulture);
+                posData[i].EcoMode = byte.Parse(pos[i][7], CultureInfo.InvariantCulture);
+            }
         }
 
         public int GetStatSavePara()
@@ -733,21 +826,28 @@ namespace Garsarix.External
         /// <remarks>（性善説動作仕様書 29.マジックナンバー解析 参照）</remarks>
         public int CheckValUsrPara(int index, int value)
         {
-            // Returns 0, the no-error value in the comment above, for any index and value.
-            return 0;
+            // A value must fit the parameter's significant digits; 1 means out of range.
+            return Math.Abs((long)value) < Math.Pow(10, paraList[index].nl) ? 0 : 1;
         }
 
         public int SaveCtlUsrPara(List<MecParamEntity> paramList)
         {
+            for (int i = 0; i < paramList.Count; i++)
+            {
+                paraList[i].ValPara = paramList[i].Value;
+            }
             return 0;
         }
 
         public void SaveFileTestProgram(List<ConditionEntity> conditionList, SelectItemEntity selectItem, string fileName)
         {
+            WriteProgram(fileName, MecController.PosEntityToStructure(conditionList, selectItem),
+                SelectItemEntity.EntityToStructure(selectItem), false);
         }
 
         public void InitPosAll()
         {
+            InitProgram();
         }
 
         public int ChkCmpltInitPos()
@@ -761,11 +861,14 @@ namespace Garsarix.External
 
         public int SetTimeRTC(STimeDvd sTime)
         {
+            DateTime time = new DateTime(2000 + sTime.Year, sTime.Month, sTime.Day, sTime.Hour, sTime.Minute, sTime.Second);
+            clockOffset = time - DateTime.Now;
             return 0;
         }
 
         public void SyncPCTime()
         {
+            clockOffset = TimeSpan.Zero;
         }
 
         /// <summary>
@@ -773,14 +876,16 @@ namespace Garsarix.External
         /// </summary>
         public STimeDvd GetTimeNow()
         {
-            // The same clock reading on every call. SetTimeRTC and SyncPCTime do not change it.
+            // The controller clock runs with the PC clock, shifted by what SetTimeRTC set and
+            // SyncPCTime cleared. The year counts from 2000.
+            DateTime now = DateTime.Now + clockOffset;
             STimeDvd sTimeDvd = new STimeDvd();
-            sTimeDvd.Year = 11;
-            sTimeDvd.Month = 8;
-            sTimeDvd.Day = 31;
-            sTimeDvd.Hour = 20;
-            sTimeDvd.Minute = 56;
-            sTimeDvd.Second = 51;
+            sTimeDvd.Year = (byte)(now.Year - 2000);
+            sTimeDvd.Month = (byte)now.Month;
+            sTimeDvd.Day = (byte)now.Day;
+            sTimeDvd.Hour = (byte)now.Hour;
+            sTimeDvd.Minute = (byte)now.Minute;
+            sTimeDvd.Second = (byte)now.Second;
 
             return sTimeDvd;
         }
@@ -807,17 +912,124 @@ namespace Garsarix.External
         /// <param name="ulDat"></param>
         public int SetMainteInfo(int NoAryMnt, uint ulDat)
         {
+            if (NoAryMnt == MecDefine.NO_ARY_MAINTE_TLMC)
+            {
+                mainteInfo.TLMC = ulDat;   //推力発生回数
+            }
+            else
+            {
+                mainteInfo.ODOM = ulDat;   //総移動距離
+            }
             return 0;
         }
 
         public SMainteInfo GetMainteInfo()
         {
-            // Fixed counters; SetMainteInfo does not change them.
-            SMainteInfo sMainteInfo = new SMainteInfo();
-            sMainteInfo.TLMC = 123;   //推力発生回数
-            sMainteInfo.ODOM = 4567;  //総移動距離
+            return mainteInfo;
+        }
 
-            return sMainteInfo;
+        #endregion
+
+        #region 保持データ
+
+        /// <summary>
+        /// 初期のプログラム(3点停止: 0.00, 5.00, 10.00 mm)と選択項目を保持する
+        /// </summary>
+        private static void InitProgram()
+        {
+            SelectItemEntity selectItem = new SelectItemEntity();
+            selectItem.Push = SelectItemEntity.PUSH.ON;
+            selectItem.StopPosition = SelectItemEntity.STOP_POSITION.POINT_3;
+            selectItem.MidPoint = SelectItemEntity.MID_POINT.BOTH_ON;
+            List<ConditionEntity> posList = new List<ConditionEntity>();
+            foreach (int pos in new int[] { 0, 500, 1000 })
+            {
+                ConditionEntity condition = new ConditionEntity();
+                condition.StopPosition = pos;
+                condition.Vel = 10000;
+                condition.Acc = 10;
+                condition.Dcl = 10;
+                condition.PushWidth = 0;
+                condition.Power = 0;
+                condition.Echo = 0;
+                posList.Add(condition);
+            }
+            posData = MecController.PosEntityToStructure(posList, selectItem);
+            slctItem = SelectItemEntity.EntityToStructure(selectItem);
+        }
+
+        /// <summary>
+        /// 初期のユーザーパラメータ
+        /// </summary>
+        private static SParaMec[] InitialParams()
+        {
+            SParaMec[] list = new SParaMec[NUM_USR_PARA];
+            for (int i = 0; i < list.Length; i++)
+            {
+                list[i].NoPara = i + 1;
+                list[i].NamePara = "User parameter " + (i + 1);
+                list[i].nl = 5;
+                list[i].dl = (byte)(i % 3 == 2 ? 2 : 0);
+                list[i].ValPara = 100;
+                list[i].TypDat = (byte)TYPE_DAT.NORMAL;
+            }
+            list[MecDefine.NO_ARY_PARA_USER_TMCT].NamePara = "Program runs until maintenance";
+            list[MecDefine.NO_ARY_PARA_USER_TMCT].nl = 9;
+            list[MecDefine.NO_ARY_PARA_USER_TMCT].dl = 0;
+            list[MecDefine.NO_ARY_PARA_USER_TMCT].ValPara = 100000;
+            list[MecDefine.NO_ARY_PARA_USER_ODOT].NamePara = "Travel until maintenance (m)";
+            list[MecDefine.NO_ARY_PARA_USER_ODOT].nl = 9;
+            list[MecDefine.NO_ARY_PARA_USER_ODOT].dl = 0;
+            list[MecDefine.NO_ARY_PARA_USER_ODOT].ValPara = 50000;
+            return list;
+        }
+
+        /// <summary>
+        /// 保持しているプログラムとパラメータを書く(バックアップファイル)
+        /// </summary>
+        private static void SaveFile(string path, bool withParams)
+        {
+            WriteProgram(path, posData, slctItem, withParams);
+        }
+
+        /// <summary>
+        /// プログラム(と指定があればパラメータ)をテキストファイルに書く。
+        /// 1行1項目: "SELECT,点数,押付け,中間点" / "POS,位置,速度,加速度,減速度,押付け幅,押付け力,エコ" / "PARA,番号,値"
+        /// </summary>
+        private static void WriteProgram(string path, SPosDataMec[] pos, SSlctItemVal select, bool withParams)
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.AppendLine(string.Join(",", "SELECT", select.ucNumPos, select.flgPush, select.bothSol));
+            foreach (SPosDataMec p in pos)
+            {
+                SCommandPosMec c = p.CmndPosMec;
+                sb.AppendLine(string.Join(",", "POS", c.Pos_001MM, c.Vel_001MMperSEC, c.Acc_001G, c.Dcl_001G, c.PushWidth_001MM, c.PushPwr_PER, p.EcoMode));
+            }
+            if (withParams)
+            {
+                for (int i = 0; i < paraList.Length; i++)
+                {
+                    sb.AppendLine(string.Join(",", "PARA", i, paraList[i].ValPara));
+                }
+            }
+            File.WriteAllText(path, sb.ToString());
+        }
+
+        /// <summary>
+        /// ファイルから指定した種類の行を読む
+        /// </summary>
+        private static List<string[]> ReadFile(string path, string kind)
+        {
+            List<string[]> items = new List<string[]>();
+            foreach (string line in File.ReadAllLines(path))
+            {
+                string[] item = line.Split(',');
+                if (item[0] == kind)
+                {
+                    items.Add(item);
+                }
+            }
+            return items;
         }
 
         #endregion
