@@ -1,0 +1,9 @@
+namespace Garsarix.Service
+{
+    /// <summary>
+    /// 使い方画面のサービスクラス
+    /// </summary>
+    internal class HowToService : MecService
+    {
+    }
+}
