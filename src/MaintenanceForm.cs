@@ -222,7 +222,7 @@ namespace Garsarix
             if (dr == DialogResult.OK)
             {
                 // エラー履歴をファイルへ保存する    
-                bool result = ctrl.ErrListSaveFile(sfd.FileName);
+                ctrl.ErrListSaveFile(sfd.FileName);
             }
         }
 
