@@ -171,7 +171,7 @@ namespace Garsarix
             // pbStartPoint
             // 
             this.pbStartPoint.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pbStartPoint.Image = global::MecResources.CM_原点復帰_N;
+            this.pbStartPoint.Image = global::Garsarix.MecResources.CM_原点復帰_N;
             resources.ApplyResources(this.pbStartPoint, "pbStartPoint");
             this.pbStartPoint.Name = "pbStartPoint";
             this.pbStartPoint.TabStop = false;
@@ -183,7 +183,7 @@ namespace Garsarix
             // 
             // pbZeroLamp
             // 
-            this.pbZeroLamp.Image = global::MecResources.CM_原点復帰ﾗﾝﾌﾟ_OFF;
+            this.pbZeroLamp.Image = global::Garsarix.MecResources.CM_原点復帰ﾗﾝﾌﾟ_OFF;
             resources.ApplyResources(this.pbZeroLamp, "pbZeroLamp");
             this.pbZeroLamp.Name = "pbZeroLamp";
             this.pbZeroLamp.TabStop = false;
