@@ -30,10 +30,13 @@ namespace Garsarix.Tests
                 grid.Rows[i].Cells["Vel"].Value = "100.00";
                 grid.Rows[i].Cells["Acc"].Value = "0.30";
                 grid.Rows[i].Cells["Dcl"].Value = "0.30";
+                grid.Rows[i].Cells["PushWidth"].Value = "0.00";
+                grid.Rows[i].Cells["Power"].Value = "0";
             }
             f = Answering(() => Next(f));
             var check = Assert.IsType<CheckDrivingForm>(f);
             Assert.True(check.SelectItem.PgModify);
+            Assert.Equal(new int?[] { 1000, 8000 }, check.ConditionList.Select(c => c.StopPosition));
             f = Answering(() => Next(Choose(Next(f), "rdSaveMec")));
             Assert.IsType<MainMenuForm>(f);
             IController ctrl = ControllerFactory.GetController();
@@ -69,7 +72,7 @@ namespace Garsarix.Tests
         public void SaveToThePcWritesAFile()
         {
             var sel = new NewMenuEntity { MainSelect = SelectItemEntity.MAIN_SELECT.CONDITION, StopPosition = SelectItemEntity.STOP_POSITION.POINT_2 };
-            var list = new List<ConditionEntity> { new ConditionEntity { StopPosition = 0 }, new ConditionEntity { StopPosition = 5000 } };
+            var list = new List<ConditionEntity> { Row(0, 0), Row(5000, 0) };
             string path = Path.Combine(Path.GetTempPath(), "wiz-" + Guid.NewGuid().ToString("N") + ".pg");
             Form f = Show(new SaveForm(sel, list));
             f = Answering(() => Next(Choose(f, "rdSavePc")), path);
@@ -83,15 +86,14 @@ namespace Garsarix.Tests
         {
             var srv = new ProgramMakeService();
             var sel = new NewMenuEntity { StopPosition = SelectItemEntity.STOP_POSITION.POINT_2 };
-            Func<int, uint, ConditionEntity> row = (p, power) => new ConditionEntity { StopPosition = p, Vel = 100, Acc = 30, Dcl = 30, Power = power };
             var errs = new List<string>();
-            Assert.False(srv.ValidateCondition(new List<ConditionEntity> { row(500, 0), row(100, 0) }, sel, errs, "t"));
+            Assert.False(srv.ValidateCondition(new List<ConditionEntity> { Row(500, 0), Row(100, 0) }, sel, errs, "t"));
             Assert.Equal(MecResources.ERR_CND_POS_ST, errs.Single());
             sel.PushDirectionRet = SelectItemEntity.PUSH_DIRECTION_RET.ON;
             errs.Clear();
-            Assert.False(srv.ValidateCondition(new List<ConditionEntity> { row(100, 0), row(500, 0) }, sel, errs, "t"));
+            Assert.False(srv.ValidateCondition(new List<ConditionEntity> { Row(100, 0), Row(500, 0) }, sel, errs, "t"));
             Assert.Equal(MecResources.ERR_CND_PUSH_REQUIRE, errs.Single());
-            Assert.True(srv.ValidateCondition(new List<ConditionEntity> { row(100, 50), row(500, 0) }, sel, new List<string>(), "t"));
+            Assert.True(srv.ValidateCondition(new List<ConditionEntity> { Row(100, 50), Row(500, 0) }, sel, new List<string>(), "t"));
         }
 
         public void Dispose()
@@ -103,6 +105,11 @@ namespace Garsarix.Tests
         }
 
         #region helpers
+
+        private static ConditionEntity Row(int pos, uint power)
+        {
+            return new ConditionEntity { StopPosition = pos, Vel = 100, Acc = 30, Dcl = 30, PushWidth = 0, Power = power, Echo = 0 };
+        }
 
         private static Form Current
         {
@@ -165,13 +172,13 @@ namespace Garsarix.Tests
                 foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !(x is ProgressForm)).ToList())
                 {
                     var all = All(d).ToList();
-                    var name = all.OfType<ComboBox>().FirstOrDefault();
+                    var name = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
                     if (path != null && name != null)
                     {
                         name.Text = path;
                     }
                     var button = all.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK)
-                        ?? d.AcceptButton as Button;
+                        ?? d.AcceptButton as Button ?? all.OfType<Button>().FirstOrDefault(b => b.Text == "Save");
                     if (button != null)
                     {
                         button.PerformClick();
