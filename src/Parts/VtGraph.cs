@@ -251,7 +251,7 @@ namespace Garsarix.Parts
 				}
 				
 				if (ConditionList[i].Echo != null) {
-					this[i].ComboEcho.SelectedItem = ConditionList[i].Echo;
+					this[i].ComboEcho.SelectedItem = ConditionList[i].EchoString;
 				}
 			}
 			//マウスのイベントで通常は呼ばれるものだが、品番番号開時に呼びだす
