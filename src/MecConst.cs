@@ -96,12 +96,12 @@ namespace Garsarix
     /// <summary>
     /// フォームに貼付ける画像ファイルへのパス。
     /// </summary>
-    public const string IMG_PATH = @"\Resources\";
+    public const string IMG_PATH = @"/Resources/";
 
     /// <summary>
     /// フォームに貼付ける画像ファイルへのパス(英語用)。
     /// </summary>
-    public const string IMG_PATH_EN = @"\Resources.en-US\";
+    public const string IMG_PATH_EN = @"/Resources.en-US/";
 
     #endregion 画面サイズ・文字設定
 

@@ -16,8 +16,8 @@ namespace Garsarix.Service
     {
 
         //画像ファイルパス
-        private const string IMG_PATH = @"\GlossaryResources\";
-        private const string IMG_PATH_EN = @"\GlossaryResources.en-US\";
+        private const string IMG_PATH = @"/GlossaryResources/";
+        private const string IMG_PATH_EN = @"/GlossaryResources.en-US/";
         
         //辞書データ読込み・返却
         public Dictionary<string, List<string>> LoadDictionary()
