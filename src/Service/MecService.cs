@@ -54,7 +54,7 @@ namespace Garsarix.Service
                 {
                     folder = MecConst.IMG_PATH_EN;
                 }
-                folder = folder.Trim('\\');
+                folder = folder.Trim('/');
                 string dir = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
                 return Image.FromFile(Path.Combine(Path.Combine(dir, folder), fileName));
             }
