@@ -26,8 +26,7 @@ namespace Garsarix.Service
 
             //辞書データ取得
             string dic = MecGlossaryResources.Dictionary;
-            // Rows are split on Environment.NewLine only, which is CR LF on Windows.
-            string[] dicRow = Regex.Split(dic, Environment.NewLine);
+            string[] dicRow = Regex.Split(dic, "\r\n");
 
             List<string> wordList = new List<string>();
             string key_congr = "";
