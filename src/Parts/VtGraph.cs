@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Garsarix.Common;
 using Garsarix.Entity;
 using Garsarix.Util;
-using Garsarix.Logic;
 using Garsarix.Service;
 
 namespace Garsarix.Parts
@@ -253,7 +251,7 @@ namespace Garsarix.Parts
 				}
 				
 				if (ConditionList[i].Echo != null) {
-					this[i].ComboEcho.SelectedItem = ConditionList[i].Echo;
+					this[i].ComboEcho.SelectedItem = ConditionList[i].EchoString;
 				}
 			}
 			//マウスのイベントで通常は呼ばれるものだが、品番番号開時に呼びだす
