@@ -1,3 +1,4 @@
+using Garsarix.External;
 using Garsarix.Service;
 using Xunit;
 
@@ -7,10 +8,10 @@ namespace Garsarix.Tests
     public class StartTests
     {
         [Fact]
-        public void SettingsStoreFollowsTheShippedSetting()
+        public void ShippedConfigGivesTheStandInAndTheNamedSettingsStore()
         {
-            Assert.Equal("1", Garsarix.Properties.Settings.Default.SETTINGS_SAVE_PLACE);
-            Assert.IsType<SettingsSettings>(new SettingsSettings());
+            Assert.IsType<StubController>(ControllerFactory.GetController());
+            Assert.IsType<SettingsSettings>(SettingsService.Instance);
         }
     }
 }
