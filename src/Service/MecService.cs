@@ -54,9 +54,8 @@ namespace Garsarix.Service
                 {
                     folder = MecConst.IMG_PATH_EN;
                 }
-                folder = folder.Trim('\\');
-                string dir = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
-                return Image.FromFile(Path.Combine(Path.Combine(dir, folder), fileName));
+                string dir = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + folder;
+                return Image.FromFile(dir + fileName);
             }
             catch
             {
