@@ -1,0 +1,133 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Garsarix.Entity;
+using Garsarix.External;
+using Xunit;
+
+namespace Garsarix.Tests
+{
+    /// <summary>The maintenance screen's jobs against the stand-in controller.</summary>
+    public class MaintenanceTests
+    {
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        readonly IController ctrl = ControllerFactory.GetController();
+
+        static T Field<T>(MaintenanceForm form, string name)
+        {
+            return (T)typeof(MaintenanceForm).GetField(name, Private).GetValue(form);
+        }
+
+        /// <summary>Runs the handler as the control or timer would.</summary>
+        static void Raise(MaintenanceForm form, string handler)
+        {
+            typeof(MaintenanceForm).GetMethod(handler, Private).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        /// <summary>The screen as opened, with the parameters and the alarm history read.</summary>
+        static MaintenanceForm Open()
+        {
+            MaintenanceForm form = new MaintenanceForm();
+            form.Show();
+            Raise(form, "tmParam_Tick");
+            Raise(form, "tmAlerm_Tick");
+            return form;
+        }
+
+        [Fact]
+        public void AlarmHistoryListsTheStandInsAlarms()
+        {
+            using (MaintenanceForm form = Open())
+            {
+                var codes = ctrl.GetAlarmList().Select(a => a.CodeDisp).ToList();
+                DataGridView grid = Field<DataGridView>(form, "dgvAlerm");
+
+                Assert.NotEmpty(codes);
+                Assert.Equal(codes, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["codeDispDataGridViewTextBoxColumn"].Value));
+            }
+        }
+
+        [Fact]
+        public void EditedParameterReachesTheControllerAndAValueOutOfRangeIsRefused()
+        {
+            using (MaintenanceForm form = Open())
+            {
+                Field<TabControl>(form, "mntTbCtr").SelectedTab = Field<TabPage>(form, "prTab");
+                DataGridView grid = Field<DataGridView>(form, "dgvParam");
+                int value = ctrl.GetUsrPara()[0].Value + 1;
+                grid.CurrentCell = grid.Rows[0].Cells["ValueDisp"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = value.ToString();
+                grid.EndEdit();
+
+                Raise(form, "pbParamSave_Click");
+
+                Assert.Equal(value, ctrl.GetUsrPara()[0].Value);
+                // Parameter 1 has 5 significant digits in the stand-in.
+                Assert.True(form.Validate("99999", 0));
+                Assert.False(form.Validate("100000", 0));
+            }
+        }
+
+        [Fact]
+        public void CountersTabShowsTheCountersInMetresOrKilometres()
+        {
+            using (MaintenanceForm form = Open())
+            {
+                SMainteInfo info = ctrl.GetMainteInfo();
+                int odot = ctrl.GetUsrPara()[MecDefine.NO_ARY_PARA_USER_ODOT].Value;
+                Field<RadioButton>(form, "rbM").Checked = true;
+                Raise(form, "tmMntInfo_Tick");
+                Assert.Equal(info.TLMC.ToString(), Field<Label>(form, "lblValTLMC").Text);
+                Assert.Equal(info.ODOM.ToString(), Field<Label>(form, "lblValODOM").Text);
+                Assert.Equal(odot.ToString(), Field<Label>(form, "lblValODOT").Text);
+
+                Field<RadioButton>(form, "rbKm").Checked = true;
+                Raise(form, "tmMntInfo_Tick");
+                Assert.Equal((info.ODOM / 1000).ToString(), Field<Label>(form, "lblValODOM").Text);
+                Assert.Equal((odot / 1000).ToString(), Field<Label>(form, "lblValODOT").Text);
+                Field<RadioButton>(form, "rbM").Checked = true;
+            }
+        }
+
+        [Fact]
+        public void CounterChangeIsRefusedOnAWrongPassword()
+        {
+            using (MaintenanceForm form = Open())
+            using (Timer answer = new Timer { Interval = 100 })
+            {
+                uint before = ctrl.GetMainteInfo().TLMC;
+                string password = "0000";
+                bool errorShown = false;
+                // The password box is modal: type into it while it is up, and close it when it stays.
+                answer.Tick += (s, e) =>
+                {
+                    PasswordForm box = Application.OpenForms.OfType<PasswordForm>().FirstOrDefault();
+                    if (box == null)
+                    {
+                        return;
+                    }
+                    box.Controls["txtPassword"].Text = password;
+                    ((Button)box.Controls["btnOk"]).PerformClick();
+                    if (box.DialogResult != DialogResult.OK)
+                    {
+                        errorShown = box.Controls["lblError"].Visible;
+                        box.Close();
+                    }
+                };
+                answer.Start();
+                Field<TextBox>(form, "edtTLMC").Text = (before + 1).ToString();
+
+                Raise(form, "pbTLMC_Upd_Click");
+                Assert.True(errorShown);
+                Assert.Equal(before, ctrl.GetMainteInfo().TLMC);
+
+                password = MecDefine.PASSWORD_UPD_MAINTE.ToString();
+                Raise(form, "pbTLMC_Upd_Click");
+                Assert.Equal(before + 1, ctrl.GetMainteInfo().TLMC);
+                ctrl.SetMainteInfo(MecDefine.NO_ARY_MAINTE_TLMC, before);
+            }
+        }
+    }
+}
