@@ -178,7 +178,7 @@ namespace Garsarix
             this.Name = "IoMonitorForm";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.IoMonitorForm_FormClosing);
             this.Load += new System.EventHandler(this.IoMonitorForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvIn)).EndInit();

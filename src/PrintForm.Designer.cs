@@ -140,7 +140,7 @@ namespace Garsarix
             this.Name = "PrintForm";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             ((System.ComponentModel.ISupportInitialize)(this.numTop)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numLeft)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numRow)).EndInit();
