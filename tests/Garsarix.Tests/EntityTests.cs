@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
 using Garsarix.Entity;
 using Garsarix.External;
 using Xunit;
@@ -28,6 +31,31 @@ namespace Garsarix.Tests
             Assert.Equal(PUSH.NONE, item.Push);
             Assert.Equal(PUSH_DIRECTION_GO.NONE, item.PushDirectionGo);
             Assert.Equal(INPUT_METHOD.NONE, item.InputMethod);
+        }
+
+        [Fact]
+        public void ThreePointListStaysThreeRowsAfterGoingBackFromTheMidPointStep()
+        {
+            SelectItemEntity item = new NewMenuEntity { MainSelect = MAIN_SELECT.CONDITION, StopPosition = STOP_POSITION.POINT_3 };
+            List<ConditionEntity> list = new List<ConditionEntity> { new ConditionEntity(), new ConditionEntity(), new ConditionEntity() };
+            Form form = new StopPositionForm(item, list);
+            MecApplicationContext.Instance.MainForm = form;
+
+            Press(form, "pbNext_Click");                                  // to MidPointForm
+            Press(MecApplicationContext.Instance.MainForm, "pbBack_Click"); // back, ClearAfter(1)
+            Press(MecApplicationContext.Instance.MainForm, "pbNext_Click"); // next again
+
+            Assert.IsType<MidPointForm>(MecApplicationContext.Instance.MainForm);
+            Assert.Equal(STOP_POSITION.POINT_3, item.StopPosition);
+            Assert.Equal(3, ((OperationBaseForm)MecApplicationContext.Instance.MainForm).ConditionList.Count);
+            MecApplicationContext.Instance.MainForm.Dispose();
+        }
+
+        /// <summary>Runs a form's button handler as a click does.</summary>
+        internal static void Press(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { form, EventArgs.Empty });
         }
 
         [Fact]
