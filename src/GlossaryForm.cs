@@ -82,7 +82,7 @@ namespace Garsarix
         /// </summary>
         private void tvWord_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            if (e.Action != TreeViewAction.Unknown && e.Node.Parent != null)
+            if (e.Node.Parent != null)
             {
                 SetImage(e.Node.Text);
             }
