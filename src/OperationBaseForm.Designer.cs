@@ -57,7 +57,7 @@ namespace Garsarix
             this.pbNext.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pbNext.Enabled = false;
             this.pbNext.Image = global::Garsarix.MecResources.PC_次へ_D;
-            this.pbNext.Location = new System.Drawing.Point(730, 675);
+            this.pbNext.Location = new System.Drawing.Point(722, 675);
             this.pbNext.Name = "pbNext";
             this.pbNext.Size = new System.Drawing.Size(140, 50);
             this.pbNext.TabIndex = 0;
@@ -69,7 +69,7 @@ namespace Garsarix
             // 
             this.pbBack.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pbBack.Image = global::Garsarix.MecResources.PC_前に戻る_N;
-            this.pbBack.Location = new System.Drawing.Point(580, 675);
+            this.pbBack.Location = new System.Drawing.Point(572, 675);
             this.pbBack.Name = "pbBack";
             this.pbBack.Size = new System.Drawing.Size(140, 50);
             this.pbBack.TabIndex = 1;
@@ -87,9 +87,9 @@ namespace Garsarix
             // lblExplain
             // 
             this.lblExplain.Controls.Add(this.lnkExplain);
-            this.lblExplain.Location = new System.Drawing.Point(210, 600);
+            this.lblExplain.Location = new System.Drawing.Point(245, 560);
             this.lblExplain.Name = "lblExplain";
-            this.lblExplain.Size = new System.Drawing.Size(600, 55);
+            this.lblExplain.Size = new System.Drawing.Size(730, 55);
             this.lblExplain.TabIndex = 3;
             // 
             // lnkExplain
@@ -97,7 +97,7 @@ namespace Garsarix
             this.lnkExplain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lnkExplain.Location = new System.Drawing.Point(0, 0);
             this.lnkExplain.Name = "lnkExplain";
-            this.lnkExplain.Size = new System.Drawing.Size(600, 55);
+            this.lnkExplain.Size = new System.Drawing.Size(730, 55);
             this.lnkExplain.TabIndex = 0;
             // 
             // pbMain
@@ -131,7 +131,7 @@ namespace Garsarix
             this.pnlMainte.Controls.Add(this.lblAlerm);
             this.pnlMainte.Location = new System.Drawing.Point(210, 675);
             this.pnlMainte.Name = "pnlMainte";
-            this.pnlMainte.Size = new System.Drawing.Size(360, 55);
+            this.pnlMainte.Size = new System.Drawing.Size(355, 55);
             this.pnlMainte.TabIndex = 6;
             // 
             // pbAlerm
@@ -186,9 +186,9 @@ namespace Garsarix
             // 
             // lblPage
             // 
-            this.lblPage.Location = new System.Drawing.Point(215, 12);
+            this.lblPage.Location = new System.Drawing.Point(242, 14);
             this.lblPage.Name = "lblPage";
-            this.lblPage.Size = new System.Drawing.Size(400, 24);
+            this.lblPage.Size = new System.Drawing.Size(370, 24);
             this.lblPage.TabIndex = 7;
             // 
             // tmAlerm
