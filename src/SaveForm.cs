@@ -40,6 +40,9 @@ namespace Garsarix {
             this.sideMenu1.CurrentIndex = index;
 
             this.lnkExplain.Tag = MecResources.GL_PROGRAM;
+            // Next is offered at once; pressing it with no destination chosen asks for one.
+            this.pbNext.Enabled = true;
+            this.pbNext.Image = MecResources.PC_次へ_N;
         }
 
         /// <summary>
@@ -79,6 +82,10 @@ namespace Garsarix {
         /// 「次へ進む」クリック時の操作。選んだ先へ保存し、メインメニューへ戻る。
         /// </summary>
         private void pbNext_Click(object sender, EventArgs e) {
+            if (!this.rdSaveMec.Checked && !this.rdSavePc.Checked) {
+                MessageBox.Show(MecResources.ERR_SAVE_NOT_SPECIFY);
+                return;
+            }
             if (this.rdSaveMec.Checked) {
                 // Asks first when the layout differs from the controller's; No keeps this screen.
                 if (!pSrv.SaveProcess(this.SelectItem, this.ConditionList)) {
