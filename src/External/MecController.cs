@@ -1955,8 +1955,8 @@ namespace Garsarix.External
                 sPos[index].CmndPosMec.Vel_001MMperSEC = (uint)conditionList[i].Vel;
                 sPos[index].CmndPosMec.Acc_001G = (uint)conditionList[i].Acc;
                 sPos[index].CmndPosMec.Dcl_001G = (uint)conditionList[i].Dcl;
-                sPos[index].CmndPosMec.PushWidth_001MM = (uint)conditionList[i].PushWidth;
-                sPos[index].CmndPosMec.PushPwr_PER = (uint)conditionList[i].Power;
+                sPos[index].CmndPosMec.PushWidth_001MM = (uint)(conditionList[i].PushWidth ?? 0);
+                sPos[index].CmndPosMec.PushPwr_PER = (uint)(conditionList[i].Power ?? 0);
                 // The cast to byte keeps only the low 8 bits of Echo.
                 sPos[index].EcoMode = (byte)conditionList[i].Echo;
             }

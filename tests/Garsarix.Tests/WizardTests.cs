@@ -30,8 +30,6 @@ namespace Garsarix.Tests
                 grid.Rows[i].Cells["Vel"].Value = "100.00";
                 grid.Rows[i].Cells["Acc"].Value = "0.30";
                 grid.Rows[i].Cells["Dcl"].Value = "0.30";
-                grid.Rows[i].Cells["PushWidth"].Value = "0.00";
-                grid.Rows[i].Cells["Power"].Value = "0";
             }
             f = Answering(() => Next(f));
             var check = Assert.IsType<CheckDrivingForm>(f);
