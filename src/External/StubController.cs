@@ -295,6 +295,7 @@ namespace Garsarix.External
             condtion.Dcl = 200;
             condtion.Power = 30;
             condtion.PushWidth = 10;
+            condtion.Echo = 0;
 
             return condtion;
         }
