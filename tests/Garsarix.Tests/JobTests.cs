@@ -68,9 +68,11 @@ namespace Garsarix.Tests
         public void J3cJogTeachingTakesTheInchedPositionsIntoTheProgram()
         {
             StartInput(MAIN_SELECT.GRAPH, "rdJog");
+            Assert.False(Find<Control>(Main, "pnlContents3").Enabled);
             new StubController().InchingGo();
             Click("pbStartPoint");
             Take(0, "0.00");
+            Assert.True(Find<Control>(Main, "pnlContents3").Enabled);
             Control right = Find<Control>(Main, "pbRight");
             Raise(right, "MouseDown", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
             Raise(right, "MouseUp", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
@@ -85,7 +87,9 @@ namespace Garsarix.Tests
             StartInput(MAIN_SELECT.CONDITION, "rdDt");
             Click("pbStartPoint");
             Assert.True(Until(() => Find<Control>(Main, "pbMoterOff").Enabled));
+            Assert.False(Find<Control>(Main, "pnlContents3").Enabled);
             Click("pbMoterOff");
+            Assert.True(Find<Control>(Main, "pnlContents3").Enabled);
             Take(0, "0.00");
             new StubController().InchingGo(); // the slider pushed by hand
             Take(1, "1000.00");
