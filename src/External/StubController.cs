@@ -20,6 +20,8 @@ namespace Garsarix.External
         /// StubController and survive the creation of a new one.
         /// </summary>
         private static int posNow = 0;
+        /// <summary>原点復帰済みか(Home で立つ)</summary>
+        private static bool homed = false;
         private static List<ushort> almList = new List<ushort>();
         private static int almIndex = 0;
 
@@ -385,11 +387,11 @@ namespace Garsarix.External
         /// <returns>制御状態</returns>
         public CtrlStatusEntity GetStatCtrl()
         {
-            // Each poll returns StatSys 8 (homed), the inching position, the alarm code held and
-            // the port states.
+            // Each poll returns StatSys 8 once homed, the inching position, the alarm code held
+            // and the port states.
             CtrlStatusEntity ctrlStat = new CtrlStatusEntity();
             SStatCtlr stat = new SStatCtlr();
-            stat.StatSys = 8;
+            stat.StatSys = homed ? 8u : 0u;
             stat.AlarmCodeNow = AlarmCodeNow;
             stat.StatDI = statDI;
             stat.StatDO = statDO;
@@ -442,6 +444,7 @@ namespace Garsarix.External
         public void Home()
         {
             posNow = 0;
+            homed = true;
         }
 
         /// <summary>
@@ -556,10 +559,10 @@ namespace Garsarix.External
             condition.Acc = 10;
             condition.Dcl = 10;
             condition.Echo = 0;
-            if (selectItem.PushDirectionRet == SelectItemEntity.PUSH_DIRECTION_RET.ON)
+            // As on the controller, the sample number decides the legs that push: Power is set to
+            // 60 on the pushing leg only. Otherwise it stays at the ConditionEntity default.
+            if (selectItem.SampleSelect == SelectItemEntity.SAMPLE_SELECT.POINT2_RET || selectItem.SampleSelect == SelectItemEntity.SAMPLE_SELECT.POINT3_RET)
             {
-                // Power is set to 60 only when pushing is on for that leg. Otherwise it stays at
-                // the ConditionEntity default.
                 condition.Power = 60;
             }
             posList.Add(condition);
@@ -571,9 +574,8 @@ namespace Garsarix.External
             condition1.Acc = 10;
             condition1.Dcl = 10;
             condition1.Echo = 0;
-            // In two-point mode this is the end point, so its push follows the outbound leg.
-            if (selectItem.PushDirectionMid == SelectItemEntity.PUSH_DIRECTION_MID.ON
-                || (selectItem.StopPosition != SelectItemEntity.STOP_POSITION.POINT_3 && selectItem.PushDirectionGo == SelectItemEntity.PUSH_DIRECTION_GO.ON))
+            // In two-point mode this is the end point, pushed by the outbound sample.
+            if (selectItem.SampleSelect == SelectItemEntity.SAMPLE_SELECT.POINT2_GO)
             {
                 condition1.Power = 60;
             }
@@ -590,7 +592,7 @@ namespace Garsarix.External
                 condition2.Dcl = 10;
                 condition2.Echo = 0;
                 posList.Add(condition2);
-                if (selectItem.PushDirectionGo == SelectItemEntity.PUSH_DIRECTION_GO.ON)
+                if (selectItem.SampleSelect == SelectItemEntity.SAMPLE_SELECT.POINT3_GO)
                 {
                     condition2.Power = 60;
                 }
