@@ -269,10 +269,12 @@ namespace Garsarix.External
         /// <param name="condAttr">属性値</param>
         public void GetInputRange(ConditionAttr condAttr)
         {
-            // Every attribute gets the same settings: a two-decimal format (12.5 shows as "12.50")
-            // and the range -10000000 to 10000000.
+            // Every attribute gets a two-decimal format (12.5 shows as "12.50") and the range
+            // -10000000 to 10000000, except the push force, a whole percentage that is shown as
+            // stored.
             for (int i = 0; i < condAttr.AttrLength; i++)
             {
+                condAttr[i].Index = i;
                 condAttr[i].Format = "{0:f2}";
                 condAttr[i].nl = 9;
                 condAttr[i].dl = 2;
@@ -280,6 +282,8 @@ namespace Garsarix.External
                 condAttr[i].Max = 10000000;
                 condAttr[i].TypDat = 0;
             }
+            condAttr.Power.Format = "{0:f0}";
+            condAttr.Power.dl = 0;
         }
         
 
