@@ -25,6 +25,9 @@ namespace Garsarix.External
         private static List<ushort> almList = new List<ushort>();
         private static int almIndex = 0;
 
+        /// <summary>重力加速度(mm/s²): 加速度・減速度は 0.01 G 単位</summary>
+        private const double G_MM = 9807;
+
         /// <summary>ユーザーパラメータ数(MaintenanceForm が [25] TMCT と [26] ODOT を読む)</summary>
         private const int NUM_USR_PARA = 27;
 
@@ -271,7 +274,7 @@ namespace Garsarix.External
         {
             // Every attribute gets a two-decimal format (12.5 shows as "12.50") and the range
             // -10000000 to 10000000, except the push force, a whole percentage that is shown as
-            // stored.
+            // stored, and the cycle time, held in ms and shown in seconds as TactTimeDisp reads it.
             for (int i = 0; i < condAttr.AttrLength; i++)
             {
                 condAttr[i].Index = i;
@@ -284,6 +287,7 @@ namespace Garsarix.External
             }
             condAttr.Power.Format = "{0:f0}";
             condAttr.Power.dl = 0;
+            condAttr.TactTime.dl = 3;
         }
         
 
@@ -317,6 +321,37 @@ namespace Garsarix.External
         /// 経路単位のタクトタイム</param>
         public void CalcTactTimeTotal(List<ConditionEntity> condList, TACT_ROUTE route, ref uint tactTime, SelectItemEntity selectItem)
         {
+            // The time (ms) from one stop point to the next with the destination row's speed
+            // (0.01 mm/s), acceleration and deceleration (0.01 G): a trapezoid, or a triangle when
+            // the distance is too short to reach the speed. A route with a missing point gives 0.
+            tactTime = 0;
+            int end = selectItem.StopPosition == SelectItemEntity.STOP_POSITION.POINT_2 ? 1 : 2;
+            int mid = end == 2 ? 1 : -1;
+            int from = route == TACT_ROUTE.MID_START || route == TACT_ROUTE.MID_END ? mid
+                : route == TACT_ROUTE.START_MID || route == TACT_ROUTE.START_END ? 0 : end;
+            int to = route == TACT_ROUTE.MID_START || route == TACT_ROUTE.END_START ? 0
+                : route == TACT_ROUTE.START_MID || route == TACT_ROUTE.END_MID ? mid : end;
+            if (route == TACT_ROUTE.NONE || from < 0 || to < 0 || to >= condList.Count || from >= condList.Count)
+            {
+                return;
+            }
+            ConditionEntity dest = condList[to];
+            if (condList[from].StopPosition == null || dest.StopPosition == null || dest.StopPosition == condList[from].StopPosition
+                || !(dest.Vel > 0 && dest.Acc > 0 && dest.Dcl > 0))
+            {
+                return;
+            }
+            double distance = Math.Abs((double)(dest.StopPosition - condList[from].StopPosition)) / 100;
+            double vel = (double)dest.Vel / 100;
+            double acc = (double)dest.Acc / 100 * G_MM;
+            double dcl = (double)dest.Dcl / 100 * G_MM;
+            double ramp = vel * vel / (2 * acc) + vel * vel / (2 * dcl);
+            if (ramp > distance)
+            {
+                vel = Math.Sqrt(2 * distance * acc * dcl / (acc + dcl));
+                ramp = distance;
+            }
+            tactTime = (uint)Math.Round((vel / acc + vel / dcl + (distance - ramp) / vel) * 1000);
         }
 
         /// <summary>
@@ -415,6 +450,11 @@ namespace Garsarix.External
         /// <param name="stopPosition">停止位置</param>
         public void Move(ConditionEntity condition, SelectItemEntity.STOP_POSITION stopPosition)
         {
+            // Once homed, the actuator is at once where it is sent; no motion is simulated.
+            if (homed)
+            {
+                posNow = condition.StopPosition ?? posNow;
+            }
         }
         /// <summary>
         /// RT1.00-ICF-A-ACT-CMD-052:プログラムリストの設定要求
@@ -423,6 +463,8 @@ namespace Garsarix.External
         /// <param name="stopPosition">停止位置</param>
         public void Move(List<ConditionEntity> conditionList, SelectItemEntity.STOP_POSITION stopPosition)
         {
+            // A continuous run ends one cycle at the last point of the list.
+            Move(conditionList[conditionList.Count - 1], stopPosition);
         }
 
         /// <summary>
@@ -432,6 +474,11 @@ namespace Garsarix.External
         /// <param name="stopPosition">停止位置</param>
         public void Move(int posIndex, SelectItemEntity.STOP_POSITION stopPosition)
         {
+            // The index is into the stored program, held as start, end, mid.
+            if (homed)
+            {
+                posNow = posData[posIndex].CmndPosMec.Pos_001MM;
+            }
         }
 
         /// <summary>
@@ -661,8 +708,19 @@ namespace Garsarix.External
 
         public VersionInfo GetVerInfo()
         {
-            // A default-constructed VersionInfo, with no fields filled in.
+            // These are the stand-in's own values, not a real controller's.
             VersionInfo verInfo = new VersionInfo();
+            verInfo.SVerInfo = new SVerInfoMec
+            {
+                VerDll = "Stub 1.00",
+                VerCtl = "Stub 1.00",
+                VerCtlCore = "Stub 1.00",
+                SerialCodeCtl = "STUB-0001",
+                TypePCB = "Stub",
+                VerPanel = "Stub 1.00",
+                VerPanelCore = "Stub 1.00",
+                SerialCodeAct = "STUB-ACT-0001"
+            };
 
             return verInfo;
         }
@@ -783,8 +841,14 @@ namespace Garsarix.External
 
         public void RestoreSysPara(string path)
         {
-            // Reads the "PARA" lines of a backup file: number and value.
-            foreach (string[] item in ReadFile(path, "PARA"))
+            // Reads the "PARA" lines of a backup file: number and value. A file with none is no
+            // backup and is refused.
+            List<string[]> para = ReadFile(path, "PARA");
+            if (para.Count == 0)
+            {
+                throw new ControllerException("RestoreSysPara");
+            }
+            foreach (string[] item in para)
             {
                 int no = int.Parse(item[1], CultureInfo.InvariantCulture);
                 paraList[no].ValPara = int.Parse(item[2], CultureInfo.InvariantCulture);

@@ -98,14 +98,14 @@ namespace Garsarix.Tests
         }
 
         [Fact]
-        public void J6TrialRunHomesThenSendsStepAndContinuousMoves()
+        public void J6TrialRunHomesThenMovesToTheProgramsPoints()
         {
             SelectItemEntity item = new NewMenuEntity { MainSelect = MAIN_SELECT.CONDITION, StopPosition = STOP_POSITION.POINT_3, MidPoint = MID_POINT.BOTH_ON, Push = PUSH.OFF };
             List<ConditionEntity> list = new[] { 100, 500, 1000 }.Select(p => new ConditionEntity { StopPosition = p, Vel = 100, Acc = 10, Dcl = 10, Echo = 0 }).ToList();
+            ctrl.SetSelectItem(item);
+            ctrl.SaveCtlPosData(list, item);
             Open(new CheckDrivingForm(item, list));
             CheckDriving cd = Find<CheckDriving>(Main, "cd");
-            Recorder rec = new Recorder();
-            typeof(CheckDriving).GetField("ctrl", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(cd, rec);
             new StubController().InchingGo();
             Assert.False(cd.PnlCheckDrive.Enabled);
 
@@ -113,9 +113,9 @@ namespace Garsarix.Tests
             Assert.True(Until(() => cd.MlblCurPos.Text == "0.00" && cd.MlblLen.Text == "1.00"));
             Assert.True(cd.PnlCheckDrive.Enabled && cd.PbMid.Enabled);
             Raise(cd.PbGo, "Click");
-            Raise(cd.PbSTart, "Click");
-
-            Assert.Equal(new[] { "1 POINT_1", "2 POINT_3" }, rec.Moves);
+            Assert.True(Until(() => cd.MlblCurPos.Text == "10.00"));
+            Raise(cd.PbRet, "Click");
+            Assert.True(Until(() => cd.MlblCurPos.Text == "1.00"));
         }
 
         [Fact]
@@ -250,17 +250,6 @@ namespace Garsarix.Tests
                 };
                 answer.Start();
                 act();
-            }
-        }
-
-        /// <summary>The stand-in, noting the moves to stored points it is sent.</summary>
-        private class Recorder : StubController, IController
-        {
-            public readonly List<string> Moves = new List<string>();
-
-            void IController.Move(int posIndex, STOP_POSITION stopPosition)
-            {
-                Moves.Add(posIndex + " " + stopPosition);
             }
         }
 

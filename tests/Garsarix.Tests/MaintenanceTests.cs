@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -68,6 +70,58 @@ namespace Garsarix.Tests
                 Assert.True(form.Validate("99999", 0));
                 Assert.False(form.Validate("100000", 0));
             }
+        }
+
+        [Fact]
+        public void VersionTabShowsWhatTheControllerReports()
+        {
+            using (MaintenanceForm form = Open())
+            {
+                string serial = ctrl.GetVerInfo().SVerInfo.SerialCodeCtl;
+                Assert.False(string.IsNullOrEmpty(serial));
+                Assert.Equal(serial, Field<Label>(form, "lblSerial").Text);
+            }
+        }
+
+        [Fact]
+        public void ParameterRestoreFromAFileThatIsNoBackupIsRefused()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "not-a-backup-" + Guid.NewGuid().ToString("N") + ".apd");
+            File.WriteAllText(path, "some text\r\n");
+            var titles = new List<string>();
+            int before = ctrl.GetUsrPara()[0].Value;
+            using (MaintenanceForm form = Open())
+            using (Timer answer = new Timer { Interval = 100 })
+            {
+                // The file dialog gets the path; each message box is noted and answered Yes.
+                answer.Tick += (s, e) =>
+                {
+                    foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !(x is ProgressForm)).ToList())
+                    {
+                        if (d.GetType().DeclaringType == typeof(MessageBox))
+                        {
+                            titles.Add(d.Text);
+                            d.DialogResult = DialogResult.Yes;
+                            continue;
+                        }
+                        ComboBox name = Controls(d).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
+                        name.Text = path;
+                        Controls(d).OfType<Button>().First(b => b.DialogResult == DialogResult.OK || d.AcceptButton == b).PerformClick();
+                    }
+                };
+                answer.Start();
+                Field<CheckBox>(form, "cbParamToMec").Checked = true;
+                Raise(form, "pbExe_Click");
+            }
+            File.Delete(path);
+
+            Assert.Equal(new[] { MecResources.DLG_TITLE_CONF, MecResources.DLG_TITLE_ERROR }, titles);
+            Assert.Equal(before, ctrl.GetUsrPara()[0].Value);
+        }
+
+        static IEnumerable<Control> Controls(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
         }
 
         [Fact]

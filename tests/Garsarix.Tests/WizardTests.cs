@@ -27,7 +27,7 @@ namespace Garsarix.Tests
             for (int i = 0; i < 2; i++)
             {
                 grid.Rows[i].Cells["StopPosition"].Value = pos[i];
-                grid.Rows[i].Cells["Vel"].Value = "100.00";
+                grid.Rows[i].Cells["Vel"].Value = i == 0 ? "100.00" : "50.00";
                 grid.Rows[i].Cells["Acc"].Value = "0.30";
                 grid.Rows[i].Cells["Dcl"].Value = "0.30";
             }
@@ -35,6 +35,8 @@ namespace Garsarix.Tests
             var check = Assert.IsType<CheckDrivingForm>(f);
             Assert.True(check.SelectItem.PgModify);
             Assert.Equal(new int?[] { 1000, 8000 }, check.ConditionList.Select(c => c.StopPosition));
+            // 70 mm at 100 or 50 mm/s, ramps of 0.30 G: each route timed with its destination's speed.
+            Assert.Equal(new[] { "0.73", "1.42" }, Get<Parts.ConditionTable>(f, "conditionTable").Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["TactTime"].Value));
             f = Answering(() => Next(Choose(Next(f), "rdSaveMec")));
             Assert.IsType<MainMenuForm>(f);
             IController ctrl = ControllerFactory.GetController();
