@@ -573,10 +573,10 @@ namespace Garsarix
             // 値入力が保留となった状態の場合、カーソルを戻す    
             if (this.isInputCancel)
             {
-                // Undoes the move made by the key that ended a rejected edit, then clears the flag
-                // so this runs once.
-                dgvParam.CurrentCell = dgvParam.Rows[currentRowINdex].Cells["ValueDisp"];
+                // Undoes the move made by the key that ended a rejected edit. The flag is cleared
+                // first, because setting CurrentCell raises SelectionChanged again.
                 this.isInputCancel = false;
+                dgvParam.CurrentCell = dgvParam.Rows[currentRowINdex].Cells["ValueDisp"];
             }
         }
 

@@ -124,8 +124,10 @@ namespace Garsarix.Parts
 			DataGridViewComboBoxColumn echo = AddComboColumn("EchoVal", MecResources.COND_COL_ECHO);
 			echo.Items.Add(MecResources.COND_ECHO_OFF);
 			echo.Items.Add(MecResources.COND_ECHO_ON);
-			// ルートの選択肢は行ごとに設定する
-			AddComboColumn("Route", MecResources.COND_COL_ROUTE);
+			// 省エネの選択肢は短いので、その幅をルートに回す
+			echo.FillWeight = 80;
+			// ルートの選択肢は行ごとに設定する(経路名が読める幅を取る)
+			AddComboColumn("Route", MecResources.COND_COL_ROUTE).FillWeight = 125;
 		}
 
 		/// <summary>

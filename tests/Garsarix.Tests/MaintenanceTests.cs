@@ -68,7 +68,21 @@ namespace Garsarix.Tests
                 Assert.Equal(value, ctrl.GetUsrPara()[0].Value);
                 // Parameter 1 has 5 significant digits in the stand-in.
                 Assert.True(form.Validate("99999", 0));
-                Assert.False(form.Validate("100000", 0));
+
+                // Return ends an edit past them: refused, and the cursor comes back from the next row.
+                using (Timer answer = new Timer { Interval = 100 })
+                {
+                    answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(d => d.Modal).ToList().ForEach(d => d.DialogResult = DialogResult.OK);
+                    answer.Start();
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "123456";
+                    typeof(Control).GetMethod("OnPreviewKeyDown", Private).Invoke(grid, new object[] { new PreviewKeyDownEventArgs(Keys.Return) });
+                    grid.EndEdit();
+                    grid.CurrentCell = grid.Rows[1].Cells["ValueDisp"];
+                }
+                Assert.Equal(0, grid.CurrentCell.RowIndex);
+                Assert.Equal(value, ctrl.GetUsrPara()[0].Value);
+                Assert.Equal(value, ((List<MecParamEntity>)grid.DataSource)[0].Value);
             }
         }
 
