@@ -155,7 +155,7 @@ namespace Garsarix.Entity
                     }
                     else
                     {
-                        this.detailDisp = String.Format("{0,4:X4}", (int)Convert.ToInt32(value, 16));
+                        this.detailDisp = String.Format("{0,4:X4}", tempDatail);
                     }
                 }
             }

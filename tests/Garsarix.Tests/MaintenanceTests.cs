@@ -51,6 +51,15 @@ namespace Garsarix.Tests
         }
 
         [Fact]
+        public void AlarmDetailShowsInHexAsTheAddressDoes()
+        {
+            // MecController splits AdrErr 0x00120012 into address 0x0012 and detail 0x0012.
+            AlermEntity alarm = new AlermEntity { Address = 0x0012, Detail = 0x0012 };
+            Assert.Equal("0012", alarm.AddressDisp);
+            Assert.Equal("0012", alarm.DetailDisp);
+        }
+
+        [Fact]
         public void EditedParameterReachesTheControllerAndAValueOutOfRangeIsRefused()
         {
             using (MaintenanceForm form = Open())
