@@ -211,10 +211,10 @@ namespace Garsarix.Entity
                 temp *= 10;
             }
             int result = 0;
-            // Going through ToString means any result that is not a whole number in range, such as
-            // 1234.0000000001 from floating-point error or a value beyond int, fails to parse and
-            // returns 0.
-            int.TryParse(temp.ToString(), out result);
+            // The scaled value is rounded to the nearest whole number first, so floating-point
+            // error such as 1234.0000000001 is absorbed; a value beyond int still fails to parse
+            // and returns 0.
+            int.TryParse(Math.Round(temp).ToString(), out result);
             return result;
         }
 
@@ -238,7 +238,7 @@ namespace Garsarix.Entity
             }
             uint result = 0;
             // A negative value fails uint parsing and becomes 0.
-            uint.TryParse(temp.ToString(), out result);
+            uint.TryParse(Math.Round(temp).ToString(), out result);
             return result;
         }
 
