@@ -159,10 +159,10 @@ namespace Garsarix.Entity
                         // func:標準化レベル向上の為、呼出元編集時、ハードコード独自仕様ではなく、小数点桁数を編集するように修正
                         setDispFlg = true;
                         // Example: "12.5" with Dl=2 shows "12.50" and stores Value=1250. If the
-                        // product's text is not a whole number, TryParse yields 0.
+                        // rounded product does not fit an int, TryParse yields 0.
                         Double wkData = System.Math.Pow(10, Dl) * wData;
                         int wkValue = 0;
-                        Int32.TryParse(wkData.ToString(), out wkValue);
+                        Int32.TryParse(System.Math.Round(wkData).ToString(), out wkValue);
                         this.Value = wkValue;
                         setDispFlg = false;
                     }
