@@ -1451,6 +1451,13 @@ namespace Garsarix
 
             UInt32 fd = 0;
 
+            // Until the parameter list has loaded, the decimal places are unknown, so keys are
+            // not accepted.
+            if (FlgSetParam == 0)
+            {
+                e.Handled = true;
+                return;
+            }
             if (targetEdt == edtTLMC)
             {
                 // This is the same index rule as in UpdateMainteInfo. Row 25 is for edtTLMC, and

@@ -169,6 +169,18 @@ namespace Garsarix.Tests
         }
 
         [Fact]
+        public void CounterKeysWaitForTheParameterList()
+        {
+            using (MaintenanceForm form = new MaintenanceForm())
+            {
+                form.Show();
+                KeyPressEventArgs key = new KeyPressEventArgs('1');
+                typeof(MaintenanceForm).GetMethod("edtMainte_KeyPress", Private).Invoke(form, new object[] { Field<TextBox>(form, "edtTLMC"), key });
+                Assert.True(key.Handled);
+            }
+        }
+
+        [Fact]
         public void CounterChangeIsRefusedOnAWrongPassword()
         {
             using (MaintenanceForm form = Open())
