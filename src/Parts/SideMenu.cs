@@ -204,6 +204,8 @@ namespace Garsarix.Parts
             }
             
             int strLen = (int)g.MeasureString(TitleList[menuIndex], font).Width;
+            g.Dispose();
+            img.Dispose();
             // 動的に位置設定 
             float titlePosX = 0f;
             {
@@ -225,7 +227,7 @@ namespace Garsarix.Parts
             {
                 brush = Brushes.DimGray;
             }
-            this.CreateGraphics().DrawString(TitleList[menuIndex], font, brush, titlePosX, point.Y);
+            e.Graphics.DrawString(TitleList[menuIndex], font, brush, titlePosX, point.Y);
         }
         /// <summary>コンテンツ描画</summary>
         private void DrawContent(int menuIndex, int imgInterval, Point point, PaintEventArgs e)
