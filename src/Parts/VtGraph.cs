@@ -81,7 +81,7 @@ namespace Garsarix.Parts
 			set
 			{
 				if (contentsRet != null) contentsRet = value;
-				this[INDEX_RET] = value;
+				graphList[INDEX_RET] = value;
 			}
 		}
 		/// <summary>
@@ -93,7 +93,7 @@ namespace Garsarix.Parts
 			set
 			{
 				if (contentsMid != null) contentsMid = value;
-				this[INDEX_MID] = value;
+				graphList[INDEX_MID] = value;
 			}
 		}
 		/// <summary>
@@ -105,7 +105,7 @@ namespace Garsarix.Parts
 			set
 			{
 				if (contentsGo != null) contentsGo = value;
-				this[INDEX_GO] = value;
+				graphList[INDEX_GO] = value;
 			}
 		}
 
@@ -255,6 +255,9 @@ namespace Garsarix.Parts
 				}
 			}
 			//マウスのイベントで通常は呼ばれるものだが、品番番号開時に呼びだす
+			isInputCompSt = false;
+			isInputCompMid = false;
+			isInputCompEnd = false;
 			if (this.RetGraph.IsInputComp()) {
 				contentsRet_InputCompEvent();
 			}
