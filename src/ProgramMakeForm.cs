@@ -194,9 +194,9 @@ namespace Garsarix
                         startImg = (StartPushImage)this.pnlStartImg.Controls[0];
                         if (colIndex == 0)
                         {
-                            // Column 0 is taken as the position column. Its value is read without
-                            // a null check, so an empty position cell here would throw.
-                            startImg.Position = grid[colIndex, rowIndex].Value.ToString();
+                            // Column 0 is taken as the position column. Its value is read as
+                            // text, so an empty position cell gives an empty string.
+                            startImg.Position = Convert.ToString(grid[colIndex, rowIndex].Value);
                         }
                         // The push width is refreshed on every edit in this row, not only when its
                         // own column changes, but only when the cell holds a value.
@@ -208,7 +208,7 @@ namespace Garsarix
                         startPosiotionImg = (StartPositionImage)this.pnlStartImg.Controls[0];
                         if (colIndex == 0)
                         {
-                            startPosiotionImg.Position = grid[colIndex, rowIndex].Value.ToString();
+                            startPosiotionImg.Position = Convert.ToString(grid[colIndex, rowIndex].Value);
                         }
                     }                    
                     break;
@@ -224,7 +224,7 @@ namespace Garsarix
                             endImg = (EndPushImage)this.pnlMidImg.Controls[0];
                             if (colIndex == 0)
                             {
-                                endImg.Position = grid[colIndex, rowIndex].Value.ToString();
+                                endImg.Position = Convert.ToString(grid[colIndex, rowIndex].Value);
                             }
                             if (grid.Rows[rowIndex].Cells["PushWidth"].Value != null)
                             {
@@ -235,7 +235,7 @@ namespace Garsarix
                             endPosiotionImg = (EndPositionImage)this.pnlMidImg.Controls[0];
                             if (colIndex == 0)
                             {
-                                endPosiotionImg.Position = grid[colIndex, rowIndex].Value.ToString();
+                                endPosiotionImg.Position = Convert.ToString(grid[colIndex, rowIndex].Value);
                             }
 
                         }
@@ -244,7 +244,7 @@ namespace Garsarix
                         midImg = (MidPushImage)this.pnlMidImg.Controls[0];
                         if (colIndex == 0)
                         {
-                            midImg.Position = grid[colIndex, rowIndex].Value.ToString();
+                            midImg.Position = Convert.ToString(grid[colIndex, rowIndex].Value);
                         }
                         if (grid.Rows[rowIndex].Cells["PushWidth"].Value != null)
                         {
@@ -255,7 +255,7 @@ namespace Garsarix
                         midPositionImg = (MidPositionImage)this.pnlMidImg.Controls[0];
                         if (colIndex == 0)
                         {
-                            midPositionImg.Position = grid[colIndex, rowIndex].Value.ToString();
+                            midPositionImg.Position = Convert.ToString(grid[colIndex, rowIndex].Value);
                         }
                     }
                     break;
@@ -268,7 +268,7 @@ namespace Garsarix
                         lastImg = (EndPushImage)this.pnlEndImg.Controls[0];
                         if (colIndex == 0)
                         {
-                            lastImg.Position = grid[colIndex, rowIndex].Value.ToString();
+                            lastImg.Position = Convert.ToString(grid[colIndex, rowIndex].Value);
                         }
                         if (grid.Rows[rowIndex].Cells["PushWidth"].Value != null)
                         {
@@ -279,7 +279,7 @@ namespace Garsarix
                         lastPositionImg = (EndPositionImage)this.pnlEndImg.Controls[0];
                         if (colIndex == 0)
                         {
-                            lastPositionImg.Position = grid[colIndex, rowIndex].Value.ToString();
+                            lastPositionImg.Position = Convert.ToString(grid[colIndex, rowIndex].Value);
                         }
                     }
                     break;
