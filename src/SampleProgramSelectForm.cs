@@ -439,7 +439,7 @@ namespace Garsarix
                 SelectItem.SampleSelect = SelectItemEntity.SAMPLE_SELECT.POINT2_GO;
                 SelectItem.StopPosition = SelectItemEntity.STOP_POSITION.POINT_2;
                 SelectItem.Push = SelectItemEntity.PUSH.ON;
-                SelectItem.PushDirection = SelectItemEntity.PUSH_DIRECTION.RET;
+                SelectItem.PushDirection = SelectItemEntity.PUSH_DIRECTION.GO;
                 SelectItem.PushDirectionGo = SelectItemEntity.PUSH_DIRECTION_GO.ON;
                 SelectItem.PushDirectionRet = SelectItemEntity.PUSH_DIRECTION_RET.NONE;
             }
