@@ -48,8 +48,8 @@ namespace Garsarix.Service
                 //プッシュ動作　確認する
                 if (selectItem.Push == SelectItemEntity.PUSH.ON)
                 {
-                    // The middle label is not set visible here, so after a two-point display it
-                    // stays hidden unless shown elsewhere.
+                    // The middle label is made visible again below, since a two-point display
+                    // may have hidden it.
                     pbStep.Image = MecResources._31_R_運転確認_ｽﾃｯﾌﾟ;
                     pbContinue.Image = MecResources._31_R_運転確認_3点;
                 }
@@ -59,6 +59,8 @@ namespace Garsarix.Service
                     pbStep.Image = MecResources._31_S_運転確認_ｽﾃｯﾌﾟ;
                     pbContinue.Image = MecResources._31_S_運転確認_3点;
                 }
+                //位置設定値 中間の設定ラベルを表示
+                lblMid.Visible = true;
             }
 
             //--------------------------------------------------------
