@@ -38,10 +38,10 @@ namespace Garsarix.Service
                 string row = dicRow[i];
 
                 //最終読み取り
-                if (i == dicRow.Length - 1)
+                if (i == dicRow.Length - 1 && (row.StartsWith("//") || row == ""))
                 {
-                    // The open group is stored once, on reaching the final row, before that row
-                    // itself is read.
+                    // When the final row is blank or a comment, the open group is stored here,
+                    // before that row is skipped.
                     _dictionary.Add(key_congr, wordList);
                 }
 
@@ -80,6 +80,12 @@ namespace Garsarix.Service
 
                 //Keyを記録しておく
                 key_congr = rowSplit[0];
+
+                //最終読み取り
+                if (i == dicRow.Length - 1)
+                {
+                    _dictionary.Add(key_congr, wordList);
+                }
             }
 
             return _dictionary;
