@@ -65,6 +65,22 @@ namespace Garsarix.Tests
         }
 
         [Fact]
+        public void J3bGraphPushWidthOfTheEndPointShowsOnTheEndImage()
+        {
+            SelectItemEntity item = new NewMenuEntity { MainSelect = MAIN_SELECT.GRAPH, StopPosition = STOP_POSITION.POINT_2, MidPoint = MID_POINT.BOTH_ON, Push = PUSH.ON, PushDirection = PUSH_DIRECTION.GO, PushDirectionGo = PUSH_DIRECTION_GO.ON };
+            Open(new InputMethodForm(item, null));
+            Find<RadioButton>(Main, "rdMdi").Checked = true;
+            Click("pbNext");
+            Enter("mtxtStartPos", "1.00");
+            Enter("mtxtMidPos", "25.00");
+            Control push = Find<Control>(Find<Control>(Main, "contentsGo"), "ntxtPush");
+            push.Text = "2.00";
+            Raise(push, "Leave");
+            // With two points the end image stands in the middle panel.
+            Assert.Equal("2.00", ((EndPushImage)Find<Control>(Main, "pnlMidImg").Controls[0]).PushWidth);
+        }
+
+        [Fact]
         public void J3cJogTeachingTakesTheInchedPositionsIntoTheProgram()
         {
             StartInput(MAIN_SELECT.GRAPH, "rdJog");
