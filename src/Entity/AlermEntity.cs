@@ -122,7 +122,7 @@ namespace Garsarix.Entity
                     }
                     else
                     {
-                        this.addressDisp = String.Format("{0,4:X4}", (uint)UInt32.Parse(value));
+                        this.addressDisp = String.Format("{0,4:X4}", tempAddress);
                     }
                 }
             }
