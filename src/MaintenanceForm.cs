@@ -1316,7 +1316,7 @@ namespace Garsarix
         /// <param name="e"></param>   
         private void pbTLMC_Upd_Click(object sender, EventArgs e)
         {
-            UpdateMainteInfo(edtTLMC.Text, 0);
+            UpdateMainteInfo(edtTLMC.Text, MecDefine.NO_ARY_MAINTE_TLMC);
         }
         /// <summary>   
         /// ODOM 設定ボタンをクリックした時にデータ更新を行う。   
@@ -1325,7 +1325,7 @@ namespace Garsarix
         /// <param name="e"></param>   
         private void pbODOM_Upd_Click(object sender, EventArgs e)
         {
-            UpdateMainteInfo(edtODOM.Text, 1);
+            UpdateMainteInfo(edtODOM.Text, MecDefine.NO_ARY_MAINTE_ODOM);
         }
 
         /// <summary>
@@ -1346,15 +1346,15 @@ namespace Garsarix
 
             switch (NoAry)
             {
-                case 0:
+                case MecDefine.NO_ARY_MAINTE_TLMC:
                     // Row 25 of the parameter list gives the decimal places for TLMC and row 26
                     // gives them for ODOM. The same two indices are used in edtMainte_KeyPress and
                     // tmMntInfo_Tick. The list must already be loaded, with at least 27 entries,
                     // before this runs.
-                    fd = paramList[25].Dl;    // TLMC現在値桁数保存   
+                    fd = paramList[MecDefine.NO_ARY_PARA_USER_TMCT].Dl;    // TLMC現在値桁数保存   
                     break;
-                case 1:
-                    fd = paramList[26].Dl;    // ODOM現在値桁数保存   
+                case MecDefine.NO_ARY_MAINTE_ODOM:
+                    fd = paramList[MecDefine.NO_ARY_PARA_USER_ODOT].Dl;    // ODOM現在値桁数保存   
                     break;
                 default:
                     break;
@@ -1407,7 +1407,7 @@ namespace Garsarix
             }
 
             // 単位が"ｋｍ"の時に画面上の値を"m"に変更   
-            if ((NoAry == 1) && rbKm.Checked)
+            if ((NoAry == MecDefine.NO_ARY_MAINTE_ODOM) && rbKm.Checked)
             {
                 // The controller value is in metres, so km input is scaled here. For example, 5 km
                 // is sent as 5000. The scaling happens before the range check so that the check
@@ -1415,7 +1415,7 @@ namespace Garsarix
                 wkVal *= 1000;
             }
             // 範囲外なら何もせずに終わる   
-            if (wkVal > 4294967295)
+            if (wkVal > UInt32.MaxValue)
             {
                 return;
             }
@@ -1462,11 +1462,11 @@ namespace Garsarix
             {
                 // This is the same index rule as in UpdateMainteInfo. Row 25 is for edtTLMC, and
                 // any other box uses row 26.
-                fd = paramList[25].Dl;    // TLMC現在値桁数保存   
+                fd = paramList[MecDefine.NO_ARY_PARA_USER_TMCT].Dl;    // TLMC現在値桁数保存   
             }
             else
             {
-                fd = paramList[26].Dl;    // ODOM現在値桁数保存   
+                fd = paramList[MecDefine.NO_ARY_PARA_USER_ODOT].Dl;    // ODOM現在値桁数保存   
             }
             // Only digits, backspace, and a dot are accepted. A dot is accepted only when the
             // field has decimal places (fd > 0).
@@ -1568,7 +1568,7 @@ namespace Garsarix
             }
             // This uses the same UInt32 limit as UpdateMainteInfo, checked on the metre value, so
             // the saved value can never overflow.
-            if (wkVal > 4294967295)// 32ビットの範囲を超える値の入力を防止する。   
+            if (wkVal > UInt32.MaxValue)// 32ビットの範囲を超える値の入力を防止する。   
             {
                 e.Handled = true;
                 return;
@@ -1885,8 +1885,8 @@ namespace Garsarix
                 Mainte_Last.ODOM = pvp.ODOM;
             }
             // TMCT and ODOT are shown from the parameter list, not from the maintenance info.
-            UInt32 ul = (uint)paramList[25].Value;    //パラメータ一覧より取得   
-            UInt32 ull = (uint)paramList[26].Value;   //パラメータ一覧より取得   
+            UInt32 ul = (uint)paramList[MecDefine.NO_ARY_PARA_USER_TMCT].Value;    //パラメータ一覧より取得   
+            UInt32 ull = (uint)paramList[MecDefine.NO_ARY_PARA_USER_ODOT].Value;   //パラメータ一覧より取得   
             if ((ul != TMCT_Last) || (lblValTMCT.Text == ""))
             {
                 lblValTMCT.Text = ul.ToString();
