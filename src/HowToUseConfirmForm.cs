@@ -54,7 +54,7 @@ namespace Garsarix
 
             // Homing status is polled every 200 ms for as long as the form is open, starting
             // before Load has filled ConditionList.
-            tmStartPointSts.Interval = 200;
+            tmStartPointSts.Interval = MecConst.INTERVAL_TIMER;
             tmStartPointSts.Start();
         }
 
@@ -113,7 +113,7 @@ namespace Garsarix
 
             // This blinks the red marker for the current step every 500 ms. Once past step 3
             // nothing blinks, and whatever marker was shown last stays as it is.
-            this.tmRedLine.Interval = 500;
+            this.tmRedLine.Interval = MecConst.INTERVAL_BLINK;
             this.tmRedLine.Start();
 
         }

@@ -158,7 +158,7 @@ namespace Garsarix
             // 
             // tmIo
             // 
-            this.tmIo.Interval = 200;
+            this.tmIo.Interval = MecConst.INTERVAL_TIMER;
             this.tmIo.Tick += new System.EventHandler(this.tmIo_Tick);
             // 
             // IoMonitorForm

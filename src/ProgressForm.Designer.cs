@@ -45,7 +45,7 @@ namespace Garsarix {
             // 
             // tmProgress
             // 
-            this.tmProgress.Interval = 200;
+            this.tmProgress.Interval = MecConst.INTERVAL_TIMER;
             this.tmProgress.Tick += new System.EventHandler(this.tmProgress_Tick);
             // 
             // ProgressForm
