@@ -1412,7 +1412,7 @@ namespace Garsarix
                 // The controller value is in metres, so km input is scaled here. For example, 5 km
                 // is sent as 5000. The scaling happens before the range check so that the check
                 // sees the metre value.
-                wkVal *= 1000;
+                wkVal *= MecDefine.VAL_CNV_UNITS_M_TO_KM;
             }
             // 範囲外なら何もせずに終わる   
             if (wkVal > UInt32.MaxValue)
@@ -1564,7 +1564,7 @@ namespace Garsarix
             // 単位が"ｋｍ"の時に画面上の値を"m"に変更   
             if ((targetEdt == edtODOM) && rbKm.Checked)
             {
-                wkVal *= 1000;
+                wkVal *= MecDefine.VAL_CNV_UNITS_M_TO_KM;
             }
             // This uses the same UInt32 limit as UpdateMainteInfo, checked on the metre value, so
             // the saved value can never overflow.
@@ -1604,11 +1604,11 @@ namespace Garsarix
                     // Converts the number in the box when the unit switches. For example, 2500 m
                     // becomes 2 km, because integer division drops the remainder. Switching back,
                     // 2 km becomes 2000 m.
-                    u /= 1000;
+                    u /= MecDefine.VAL_CNV_UNITS_M_TO_KM;
                 }
                 else
                 {
-                    u *= 1000;
+                    u *= MecDefine.VAL_CNV_UNITS_M_TO_KM;
                 }
                 edtODOM.Text = u.ToString();
             }
@@ -1687,7 +1687,7 @@ namespace Garsarix
             // polled. It restarts only while loading is not complete (status 100).
             tmParam.Stop();
 
-            if (ctrl.GetStatLoadPara() == 100) //読込み完了   
+            if (ctrl.GetStatLoadPara() == MecConst.STAT_COMP) //読込み完了   
             {
                 // This replaces the list that UpdateMainteInfo, edtMainte_KeyPress and
                 // tmMntInfo_Tick index into.
@@ -1879,7 +1879,7 @@ namespace Garsarix
                 {
                     UInt32 u = pvp.ODOM;
                     // km display uses integer division. For example, 1999 m is shown as 1 km.
-                    u /= 1000;  //km表示の場合は1/1000   
+                    u /= MecDefine.VAL_CNV_UNITS_M_TO_KM;  //km表示の場合は1/1000   
                     lblValODOM.Text = u.ToString();
                 }
                 Mainte_Last.ODOM = pvp.ODOM;
@@ -1898,7 +1898,7 @@ namespace Garsarix
                 if (rbKm.Checked)
                 {
                     UInt32 u = ull;
-                    u /= 1000;  //km表示の場合は1/1000   
+                    u /= MecDefine.VAL_CNV_UNITS_M_TO_KM;  //km表示の場合は1/1000   
                     lblValODOT.Text = u.ToString();
                 }
                 ODOT_Last = ull;
