@@ -17,8 +17,8 @@ namespace Garsarix
         /// <summary>メインメニューボタンのクリックイベント</summary>
         private void pbMain_Click(object sender, EventArgs e)
         {
-            MainMenuForm conf = new MainMenuForm();
-            conf.ShowForm(this);
+            MainMenuForm mainMenu = new MainMenuForm();
+            mainMenu.ShowForm(this);
         }
 
         /// <summary>メインメニューボタンの押下イベント</summary>

@@ -19,8 +19,8 @@ namespace Garsarix
         private void pbMain_Click(object sender, EventArgs e)
         {
             // Each click creates a new MainMenuForm and passes this form to ShowForm.
-            MainMenuForm conf = new MainMenuForm();
-            conf.ShowForm(this);
+            MainMenuForm mainMenu = new MainMenuForm();
+            mainMenu.ShowForm(this);
         }
 
         /// <summary>メインメニューボタンの押下イベント</summary>

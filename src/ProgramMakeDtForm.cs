@@ -917,7 +917,7 @@ namespace Garsarix {
             int sideIndex = 0;
 
             // Side-menu step 4 for a sample menu item and 6 otherwise; the same split decides the
-            // clear type in pbBack_Click.
+            // clear index in pbBack_Click.
             if (this.SelectItem is SampleMenuEntity)
             {
                 sideIndex = 4;
@@ -1186,12 +1186,12 @@ namespace Garsarix {
         {
             if (!(sender is DataGridView)) return;
 
-            DataGridView temp = (DataGridView)sender;
+            DataGridView grid = (DataGridView)sender;
 
             // Convert.ToString turns a null cell into an empty string, so a blank cell reaches the
             // image panel as empty text rather than failing.
-            string pos = Convert.ToString(temp["StopPosition", e.RowIndex].Value);
-            string pushWitdth = Convert.ToString(temp["PushWidth", e.RowIndex].Value);
+            string pos = Convert.ToString(grid["StopPosition", e.RowIndex].Value);
+            string pushWitdth = Convert.ToString(grid["PushWidth", e.RowIndex].Value);
 
             // 画像パネルへ移動量、押付け幅の反映
             pService.SetPosToImagePanel(
@@ -1237,20 +1237,20 @@ namespace Garsarix {
             // --START 第11回運用改善要望 2014.07.09 --
             this.ctrl.SrvOn();
             // --END 第11回運用改善要望 2014.07.09 --
-            int type = 0;
+            int clearIndex = 0;
             if (this.SelectItem is SampleMenuEntity)
             {
-                type = 3;
+                clearIndex = 3;
             }
             else
             {
-                type = 5;
+                clearIndex = 5;
             }
 
-            // Type 3 for a sample menu item and 5 otherwise, matching the side-menu split in the
+            // Index 3 for a sample menu item and 5 otherwise, matching the side-menu split in the
             // constructor, so entries made on this screen and later ones are cleared on the way
             // back.
-            this.SelectItem.ClearAfter(type);
+            this.SelectItem.ClearAfter(clearIndex);
 
             BaseForm form = new InputMethodForm(this.SelectItem, this.ConditionList);
             form.ShowForm(this);

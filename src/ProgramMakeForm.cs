@@ -112,8 +112,8 @@ namespace Garsarix
             List<string> messageList = new List<string>();
             // A true result means the input passed. Only the first message is shown, so a failing
             // check must add at least one message or this index throws.
-            bool errFlag = pService.ValidateCondition(this.conditionTable.Grid,this.SelectItem,messageList);
-            if (!errFlag)
+            bool isValid = pService.ValidateCondition(this.conditionTable.Grid,this.SelectItem,messageList);
+            if (!isValid)
             {
                 pService.ShowErrorDialog(messageList[0]);
                 return;

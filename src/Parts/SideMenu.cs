@@ -99,12 +99,12 @@ namespace Garsarix.Parts
                             // Moves the frame, title, content and arrow controls 40 px down, below
                             // the name label resized to 161x53. Every painted row is offset from
                             // these positions.
-                            int bk = 40;
+                            int offsetY = 40;
                             lblName.Size = new Size(161,53);
-                            pbBackGound.Location = new Point(pbBackGound.Location.X, pbBackGound.Location.Y + bk);
-                            lblTitle.Location = new Point(lblTitle.Location.X, lblTitle.Location.Y + bk);
-                            pbContent.Location = new Point(pbContent.Location.X, pbContent.Location.Y + bk);
-                            pbArrow.Location = new Point(pbArrow.Location.X, pbArrow.Location.Y + bk);
+                            pbBackGound.Location = new Point(pbBackGound.Location.X, pbBackGound.Location.Y + offsetY);
+                            lblTitle.Location = new Point(lblTitle.Location.X, lblTitle.Location.Y + offsetY);
+                            pbContent.Location = new Point(pbContent.Location.X, pbContent.Location.Y + offsetY);
+                            pbArrow.Location = new Point(pbArrow.Location.X, pbArrow.Location.Y + offsetY);
                             break;
                     }
                 }
