@@ -1820,8 +1820,7 @@ namespace Garsarix
             }
             if (ctrl.GetStatRfrshTimeNow() == 1)
             {   //現在日時の取得結果を反映する。
-                STimeDvd timeNow = new STimeDvd(); 
-                timeNow = ctrl.GetTimeNow();
+                STimeDvd timeNow = ctrl.GetTimeNow();
                 // 値が変化したときだけ処理する
                 if (!timeNow.Equals(Time_Last))
                 {
@@ -1862,8 +1861,7 @@ namespace Garsarix
             {    //操作開始スタートフラグ   
                 return;
             }
-            SMainteInfo pvp = new SMainteInfo();
-            pvp = ctrl.GetMainteInfo();
+            SMainteInfo pvp = ctrl.GetMainteInfo();
             //paramListは、パラメータ表示ところで取得、操作している。   
             if ((pvp.TLMC != Mainte_Last.TLMC) || (lblValTLMC.Text == ""))
             {

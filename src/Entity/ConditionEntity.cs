@@ -62,7 +62,7 @@ namespace Garsarix.Entity
             private set
             {
                 //フォーマット
-                this._stopPositionDisp = condAttr.ToDispData(value.ToString(), condAttr.StopPosition.Format);
+                this._stopPositionDisp = condAttr.ToDispData(value, condAttr.StopPosition.Format);
             }
         }
 
@@ -98,7 +98,7 @@ namespace Garsarix.Entity
             private set
             {
                 //フォーマット
-                this._velDisp = condAttr.ToDispData(value.ToString(), condAttr.Vel.Format);
+                this._velDisp = condAttr.ToDispData(value, condAttr.Vel.Format);
             }
         }
 
@@ -132,7 +132,7 @@ namespace Garsarix.Entity
             private set
             {
                 //フォーマット
-                this._accDisp = condAttr.ToDispData(value.ToString(), condAttr.Acc.Format);
+                this._accDisp = condAttr.ToDispData(value, condAttr.Acc.Format);
             }
         }
 
@@ -166,7 +166,7 @@ namespace Garsarix.Entity
             private set
             {
                 //フォーマット
-                this._dclDisp = condAttr.ToDispData(value.ToString(), condAttr.Dcl.Format);
+                this._dclDisp = condAttr.ToDispData(value, condAttr.Dcl.Format);
             }
         }
 
@@ -202,7 +202,7 @@ namespace Garsarix.Entity
             private set
             {
                 //フォーマット
-                this._pushWidthDisp = condAttr.ToDispData(value.ToString(), condAttr.PushWidth.Format);
+                this._pushWidthDisp = condAttr.ToDispData(value, condAttr.PushWidth.Format);
             }
         }
 
@@ -273,7 +273,7 @@ namespace Garsarix.Entity
             private set
             {
                 //フォーマット
-                this._tactTimeDisp = condAttr.ToDispData(value.ToString(), condAttr.TactTime.Format, 3);
+                this._tactTimeDisp = condAttr.ToDispData(value, condAttr.TactTime.Format, 3);
             }
         }
 

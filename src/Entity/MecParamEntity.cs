@@ -61,7 +61,7 @@ namespace Garsarix.Entity
             set
             {
                 this._name = value;
-                NameDisp = System.Convert.ToString(value);    //表示名称
+                NameDisp = value;    //表示名称
             }
         }
         private string _name = "";

@@ -104,9 +104,7 @@ namespace Garsarix.Service
         /// <returns>画面表示用アラームコード「アラーム：アラームコード」</returns>
         private String GetAlermCdDisp()
         {
-            string alm = "";
-            alm = MecResources.ALM_TITLE + GetAlermCd();
-            return alm;
+            return MecResources.ALM_TITLE + GetAlermCd();
         }
 
         /// <summary>

@@ -127,7 +127,7 @@ namespace Garsarix.Service
                     }
                 }
                 #endregion
-                entity.Power = Convert.ToUInt32(tmpPower); //押し込み力
+                entity.Power = tmpPower; //押し込み力
 
                 entity.PushWidth = entity.CondAttr.ToSaveDataUInt(vtGraph[i].TextPushWidth.Text, 4); //押し込み幅
                 entity.Echo = entity.CondAttr.ToSaveDataEcho(Convert.ToString(vtGraph[i].ComboEcho.SelectedItem)); //エコー
@@ -923,9 +923,7 @@ namespace Garsarix.Service
         /// </summary>
         public int CheckInputRangeAcc(int? val, ConditionAttr condAttr, string strItem)
         {
-            SStatRaccMec statRacc = new SStatRaccMec();
-
-            statRacc = ctrl.GetStatRaccInfo();
+            SStatRaccMec statRacc = ctrl.GetStatRaccInfo();
             string message;
             if (statRacc.flgCheckRacc)
             {

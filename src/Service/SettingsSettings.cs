@@ -18,10 +18,7 @@ namespace Garsarix.Service
         {
             // Reads the saved application setting directly; a port never saved comes back as the
             // setting's default value.
-            int Return = 0;
-            Return = Properties.Settings.Default.COM_PORT;
-
-            return Return;
+            return Properties.Settings.Default.COM_PORT;
         }
         /// ----------------------------------------------------------
         /// @brief      COMポートを設定。
