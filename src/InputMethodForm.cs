@@ -172,7 +172,7 @@ namespace Garsarix
             {
                 case SelectItemEntity.INPUT_METHOD.MDI:
                     // 入力表示
-                    if ((int)SelectItem.PositionDisp == 0)
+                    if (SelectItem.PositionDisp == SelectItemEntity.POSITION_DISP.NORMAL)
                         // 直接入力
                         nextForm = new ProgramMakeForm(SelectItem, lstCond);
                     else

@@ -630,7 +630,7 @@ namespace Garsarix
                 Int32 retCtrl = ctrl.CheckValUsrPara(index, rtValue);
 
                 // 値が正しいか確認   
-                if (retCtrl != 0)
+                if (retCtrl != MecDefine.RET_OK)
                 {
                     return false;
                 }
@@ -876,13 +876,13 @@ namespace Garsarix
                         pbExe.Image = MecResources._10_実行_N;
 
                         //タイムアウトの場合   
-                        if (pSrv.TransferResult == -1)
+                        if (pSrv.TransferResult == MecConst.ERR1)
                         {
                             MessageBox.Show(MecResources.ERR_BACKUP, MecResources.DLG_TITLE_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             return;
                         }
                         //Readの場合   
-                        if (pSrv.TransferResult == 1)
+                        if (pSrv.TransferResult == MecConst.CANCEL)
                         {
                             MessageBox.Show(MecResources.ERR_SAVE_FILE_NAME);
                             return;
@@ -909,12 +909,12 @@ namespace Garsarix
                     if (!pSrv.SavePcToMecProcess(tranType))
                     {
                         //タイムアウトの場合   
-                        if (pSrv.TransferResult == -1)
+                        if (pSrv.TransferResult == MecConst.ERR1)
                         {
                             MessageBox.Show(MecResources.ERR_MEC_TARNS_FAIL, MecResources.DLG_TITLE_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
                         //Readの場合   
-                        else if (pSrv.TransferResult == 1)
+                        else if (pSrv.TransferResult == MecConst.CANCEL)
                         {
                             MessageBox.Show(MecResources.ERR_SAVE_FILE_NAME);
                         }
@@ -1794,7 +1794,7 @@ namespace Garsarix
                 retVal = ctrl.GetStatSetRTC();
                 switch (retVal)
                 {
-                    case -1:    //設定時のエラー   
+                    case MecConst.ERR_CMPLT:    //設定時のエラー   
                         // Clearing the flag lets pbSyncPC_Click and pbSetClock_Click send a new
                         // request.
                         TimeSetting = 0;
@@ -1802,10 +1802,10 @@ namespace Garsarix
                         // Returns without restarting the timer, so the clock display stops
                         // updating after an error.
                         return;
-                    case 0:    //処理中   
+                    case MecConst.NOT_CMPLT:    //処理中   
                         tmSetClock.Start();
                         return;
-                    case 1:    //完了応答受信   
+                    case MecConst.OK_CMPLT:    //完了応答受信   
                         //時刻設定中フラグを戻す   
                         pbSetClock.Image = MecResources._10_設定_D;
                         pbSetClock.Enabled = false;

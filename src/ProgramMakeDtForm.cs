@@ -1502,7 +1502,7 @@ namespace Garsarix {
             lnkExplain.Text = MecResources.PM_DT_TEXT;
             lnkExplain.Tag = MecResources.GL_HOME;
             // --END 第11回運用改善要望 2014.07.09 --
-            if (Settings.Default.LOCALE == "en-US")
+            if (Settings.Default.LOCALE == MecConst.CULTURE_EN_US)
             {
                 // --START 第11回運用改善要望 2014.07.09 --
                 lnkExplain.LinkArea = new LinkArea(0, 11);

@@ -500,7 +500,7 @@ namespace Garsarix
             // The clickable part of the explanation text depends on the locale. It covers the
             // first 11 characters for en-US and the first 4 otherwise, so these counts must change
             // together with the resource text.
-            if (Garsarix.Properties.Settings.Default.LOCALE == "en-US")
+            if (Garsarix.Properties.Settings.Default.LOCALE == MecConst.CULTURE_EN_US)
             {
                 lnkExplain.LinkArea = new LinkArea(0, 11);
             }

@@ -75,9 +75,9 @@ namespace Garsarix {
             } else {
                 // A program file on the PC is written to the controller first, then read back.
                 if (!pSrv.SavePcToMecProcess(SAVE_TYPE.PG_ONLY)) {
-                    if (pSrv.TransferResult == -1) {
+                    if (pSrv.TransferResult == MecConst.ERR1) {
                         MessageBox.Show(MecResources.ERR_MEC_TARNS_FAIL, MecResources.DLG_TITLE_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    } else if (pSrv.TransferResult == 1) {
+                    } else if (pSrv.TransferResult == MecConst.CANCEL) {
                         MessageBox.Show(MecResources.ERR_SAVE_FILE_NAME);
                     }
                     return;

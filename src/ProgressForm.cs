@@ -129,7 +129,7 @@ namespace Garsarix {
                     break;
                 case ProgressType.SAVE_PARAM:
                     list.Add(new Step { Start = () => {
-                        if (ctrl.SaveCtlUsrPara(this.ParamList) != 0) {
+                        if (ctrl.SaveCtlUsrPara(this.ParamList) != MecDefine.RET_OK) {
                             this.Result = MecConst.ERR_CMPLT;
                         }
                     }, Status = ctrl.GetStatSavePara, Complete = MecConst.STAT_COMP });

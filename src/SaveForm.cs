@@ -93,9 +93,9 @@ namespace Garsarix {
                 }
             } else {
                 if (!pSrv.SaveTestToPcProcess(this.ConditionList, this.SelectItem)) {
-                    if (pSrv.TransferResult == -1) {
+                    if (pSrv.TransferResult == MecConst.ERR1) {
                         MessageBox.Show(MecResources.ERR_BACKUP, MecResources.DLG_TITLE_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    } else if (pSrv.TransferResult == 1) {
+                    } else if (pSrv.TransferResult == MecConst.CANCEL) {
                         MessageBox.Show(MecResources.ERR_SAVE_FILE_NAME);
                     }
                     return;

@@ -46,7 +46,7 @@ namespace Garsarix.Entity
                 {
                     // For en-US the suffix goes before the number with a space. Other locales
                     // append it directly.
-                    if (Properties.Settings.Default.LOCALE == "en-US")
+                    if (Properties.Settings.Default.LOCALE == MecConst.CULTURE_EN_US)
                     {
                         this.historyDisp = MecResources.MENTE_ALM_SUFFIX + " " + value;
                     }
@@ -116,7 +116,7 @@ namespace Garsarix.Entity
                 {
                     // 0xFFFF marks no address. Other values show as four hex digits, for example
                     // 4660 as "1234".
-                    if (tempAddress == 0xffff)
+                    if (tempAddress == UInt16.MaxValue)
                     {
                         this.addressDisp = "----";
                     }
@@ -190,7 +190,7 @@ namespace Garsarix.Entity
                     {
                         // A nonzero return means the value could not be turned into a date, so the
                         // placeholder keeps the date layout.
-                        if (RTCUtil.CnvTimeDataDWordToDvd(tempTime,ref time)!=0)
+                        if (RTCUtil.CnvTimeDataDWordToDvd(tempTime,ref time)!=MecConst.OK)
                         {
                             this.timeDisp = "--/--/-- --:--:--";
                         }
@@ -211,7 +211,7 @@ namespace Garsarix.Entity
                     else
                     {
                         // All bits set marks an alarm with no recorded time, so it shows dashes.
-                        if (tempTime == 0xffffffff)
+                        if (tempTime == UInt32.MaxValue)
                         {
                             this.timeDisp = "----:--:--";
                         }

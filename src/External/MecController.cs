@@ -516,7 +516,7 @@ namespace Garsarix.External
             MecCreateInstance();
             // Only the exact string "en-US" selects English; every other locale, including other
             // English ones, falls back to Japanese.
-            if (Garsarix.Properties.Settings.Default.LOCALE == "en-US")
+            if (Garsarix.Properties.Settings.Default.LOCALE == MecConst.CULTURE_EN_US)
             {
                 SetLanguage((int)LANGUAGE_CODE.ENGLISH);
             }
@@ -1251,9 +1251,9 @@ namespace Garsarix.External
         {
             int ret = MEC_RestorePosData(path);
             // コントローラから入力レンジエラーが返却された場合
-            if (ret == 260
-                || ret == 261
-                || ret == 290)
+            if (ret == MecDefine.ERR_INPUT_MIN
+                || ret == MecDefine.ERR_INPUT_MAX
+                || ret == MecDefine.ERR_INVALID_DAT_INPUT)
             {
                 MessageBox.Show(MecResources.ERR_INPUT_RANGE);
                 throw new ControllerException(ERR_MSG + "RestorePosData");
@@ -1438,9 +1438,9 @@ namespace Garsarix.External
         {
             int ret = MEC_SaveFileBackupData(path);
             // コントローラから入力レンジエラーが返却された場合
-            if (ret == 260
-                || ret == 261
-                || ret == 290)
+            if (ret == MecDefine.ERR_INPUT_MIN
+                || ret == MecDefine.ERR_INPUT_MAX
+                || ret == MecDefine.ERR_INVALID_DAT_INPUT)
             {
                 throw new ControllerException(MecResources.ERR_INPUT_RANGE);
             }

@@ -397,7 +397,7 @@ namespace Garsarix.External
             // The stand-in finishes every transfer at once, so the status is always 100 (done).
             // GetStatCommPos, GetStatCommCtl, GetStatLoadPara and GetStatSavePara behave the same
             // way.
-            return 100;
+            return MecConst.STAT_COMP;
         }
 
         /// <summary>
@@ -412,7 +412,7 @@ namespace Garsarix.External
 
         public int GetStatCommPos()
         {
-            return 100;
+            return MecConst.STAT_COMP;
         }
 
         public int GetStartPointStatus()
@@ -560,7 +560,7 @@ namespace Garsarix.External
 
         public int GetStatCommCtl()
         {
-            return 100;
+            return MecConst.STAT_COMP;
         }
 
         /// <summary>
@@ -674,7 +674,7 @@ namespace Garsarix.External
 
         public int GetStatLoadPara()
         {
-            return 100;
+            return MecConst.STAT_COMP;
         }
 
         public List<MecParamEntity> GetUsrPara()
@@ -831,7 +831,7 @@ namespace Garsarix.External
 
         public int ChkCmpltInitPara()
         {
-            return 1;
+            return MecConst.OK_CMPLT;
         }
 
         public void SaveFileBackupData(string path)
@@ -881,7 +881,7 @@ namespace Garsarix.External
 
         public int GetStatSavePara()
         {
-            return 100;
+            return MecConst.STAT_COMP;
         }
 
         public void ErrListPrint(SPrintInfo sPrint)
@@ -923,7 +923,7 @@ namespace Garsarix.External
 
         public int ChkCmpltInitPos()
         {
-            return 1;
+            return MecConst.OK_CMPLT;
         }
 
         public void ReqTimeNow()
@@ -968,7 +968,7 @@ namespace Garsarix.External
 
         public int GetStatSetRTC()
         {
-            return 1;
+            return MecConst.OK_CMPLT;
         }
 
         public int CheckMainteInfo()

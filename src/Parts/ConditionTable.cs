@@ -323,7 +323,7 @@ namespace Garsarix.Parts
 			// 加減速チェック（値が変わった時のみ）
 			if ((colIndex == ConditionAttr.INDEX_ACC || colIndex == ConditionAttr.INDEX_DCL) && text != preValue &&
 				pSrv.CheckInputRangeAcc(ConditionAttr.ToSaveDataInt(text, colIndex), ConditionAttr,
-					colIndex == ConditionAttr.INDEX_ACC ? MecResources.GL_ACC : MecResources.GL_DEC) != 0)
+					colIndex == ConditionAttr.INDEX_ACC ? MecResources.GL_ACC : MecResources.GL_DEC) != MecConst.OK)
 			{
 				return preValue;
 			}

@@ -244,7 +244,7 @@ namespace Garsarix.Parts
             // PreValue. Re-leaving an unchanged value skips it, and any nonzero result restores
             // the previous value.
             if ((txt.Text != txt.PreValue) &&
-                pService.CheckInputRangeAcc(retInt, condAttr, MecResources.GL_ACC) != 0)
+                pService.CheckInputRangeAcc(retInt, condAttr, MecResources.GL_ACC) != MecConst.OK)
             {
                 txt.Text = txt.PreValue;
                 return ;
@@ -312,7 +312,7 @@ namespace Garsarix.Parts
             // Same rule as for acceleration, using the deceleration key: an unchanged value is not
             // re-checked, and a nonzero result restores PreValue.
             if ((txt.Text != txt.PreValue) &&
-                pService.CheckInputRangeAcc(retInt, condAttr, MecResources.GL_DEC) != 0)
+                pService.CheckInputRangeAcc(retInt, condAttr, MecResources.GL_DEC) != MecConst.OK)
             {
                 txt.Text = txt.PreValue;
                 return;

@@ -128,7 +128,7 @@ namespace Garsarix.Service
                 string PATH = IMG_PATH;
                 // Only a LOCALE of exactly "en-US" switches to the English image folder; any other
                 // value uses the default folder.
-                if (Garsarix.Properties.Settings.Default.LOCALE == "en-US")
+                if (Garsarix.Properties.Settings.Default.LOCALE == MecConst.CULTURE_EN_US)
                 {
                     PATH = IMG_PATH_EN;
                 }

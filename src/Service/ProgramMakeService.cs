@@ -29,7 +29,7 @@ namespace Garsarix.Service
         public ProgramMakeService()
         {
             ctrl = Garsarix.External.ControllerFactory.GetController();
-            TransferResult = 0;
+            TransferResult = MecConst.OK;
         }
 
         //GRIDからEntityに変換する
@@ -656,7 +656,7 @@ namespace Garsarix.Service
             sf.Filter = GetExtension();
             if (sf.ShowDialog() != System.Windows.Forms.DialogResult.OK)
             {
-                TransferResult = 1;
+                TransferResult = MecConst.CANCEL;
                 return false;
             }
             ProgressForm progressForm = new ProgressForm();
@@ -668,7 +668,7 @@ namespace Garsarix.Service
             #region 処理状態判定
             if (progressForm.Result < 0)
             {
-                TransferResult = -1;
+                TransferResult = MecConst.ERR1;
                 return false;
             }
             #endregion
@@ -686,7 +686,7 @@ namespace Garsarix.Service
             sf.Filter = GetExtension();
             if (sf.ShowDialog() != System.Windows.Forms.DialogResult.OK)
             {
-                TransferResult = 1;
+                TransferResult = MecConst.CANCEL;
                 return false;
             }
             try
@@ -695,7 +695,7 @@ namespace Garsarix.Service
             }
             catch
             {
-                TransferResult = -1;
+                TransferResult = MecConst.ERR1;
                 return false;
             }
 
@@ -713,7 +713,7 @@ namespace Garsarix.Service
         /// </summary>
         public bool SavePcToMecProcess(SAVE_TYPE type)
         {
-            TransferResult = 0;
+            TransferResult = MecConst.OK;
 
             #region パスの存在チェック
             OpenFileDialog of = new OpenFileDialog();
@@ -721,7 +721,7 @@ namespace Garsarix.Service
             DialogResult result = of.ShowDialog();
             if (result != System.Windows.Forms.DialogResult.OK)
             {
-                TransferResult = 1;
+                TransferResult = MecConst.CANCEL;
                 return false;
             }
             #endregion
@@ -742,7 +742,7 @@ namespace Garsarix.Service
             #region 処理状態判定
             if (progressForm.Result < 0)
             {
-                TransferResult = -1;
+                TransferResult = MecConst.ERR1;
                 return false;
             }
             #endregion
