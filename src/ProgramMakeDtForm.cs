@@ -1138,7 +1138,7 @@ namespace Garsarix {
                 ConditionAttr attr = new ConditionAttr();
                 // The current-position text is converted to its stored integer form before the
                 // range check, so the check compares stored units, not the displayed text.
-                int? pos = attr.ToSaveDataInt(mlblCurPos.Text, 0);
+                int? pos = attr.ToSaveDataInt(mlblCurPos.Text, ConditionAttr.INDEX_POS);
 
                 // 入力範囲外のエラーチェック
                 if (pos < attr.StopPosition.Min || attr.StopPosition.Max < pos)
@@ -1153,7 +1153,7 @@ namespace Garsarix {
                 {
                     case SelectItemEntity.POSITION_DISP.CONDITION:
                         this.conditionTable.SetValue(
-                            mlblCurPos.Text, this.cmbStopPosition.SelectedIndex, 0);
+                            mlblCurPos.Text, this.cmbStopPosition.SelectedIndex, ConditionAttr.INDEX_POS);
                         // The push width is read back from the grid after SetValue, so the image
                         // panel shows the row's current push width alongside the new position.
                         string pushWidth = this.conditionTable.Grid["PushWidth", cmbStopPosition.SelectedIndex].Value.ToString();

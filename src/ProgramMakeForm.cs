@@ -192,7 +192,7 @@ namespace Garsarix
                         // push-on-return is ON; the other branch expects a position image. The
                         // kind of image placed in each panel must stay in step with these flags.
                         startImg = (StartPushImage)this.pnlStartImg.Controls[0];
-                        if (colIndex == 0)
+                        if (colIndex == ConditionAttr.INDEX_POS)
                         {
                             // Column 0 is taken as the position column. Its value is read as
                             // text, so an empty position cell gives an empty string.
@@ -206,7 +206,7 @@ namespace Garsarix
                         }
                     }else{
                         startPosiotionImg = (StartPositionImage)this.pnlStartImg.Controls[0];
-                        if (colIndex == 0)
+                        if (colIndex == ConditionAttr.INDEX_POS)
                         {
                             startPosiotionImg.Position = Convert.ToString(grid[colIndex, rowIndex].Value);
                         }
@@ -222,7 +222,7 @@ namespace Garsarix
                         if (this.SelectItem.PushDirectionGo == SelectItemEntity.PUSH_DIRECTION_GO.ON)
                         {
                             endImg = (EndPushImage)this.pnlMidImg.Controls[0];
-                            if (colIndex == 0)
+                            if (colIndex == ConditionAttr.INDEX_POS)
                             {
                                 endImg.Position = Convert.ToString(grid[colIndex, rowIndex].Value);
                             }
@@ -233,7 +233,7 @@ namespace Garsarix
                         }
                         else {
                             endPosiotionImg = (EndPositionImage)this.pnlMidImg.Controls[0];
-                            if (colIndex == 0)
+                            if (colIndex == ConditionAttr.INDEX_POS)
                             {
                                 endPosiotionImg.Position = Convert.ToString(grid[colIndex, rowIndex].Value);
                             }
@@ -242,7 +242,7 @@ namespace Garsarix
                     }else if (this.SelectItem.PushDirectionMid == SelectItemEntity.PUSH_DIRECTION_MID.ON)
                     {
                         midImg = (MidPushImage)this.pnlMidImg.Controls[0];
-                        if (colIndex == 0)
+                        if (colIndex == ConditionAttr.INDEX_POS)
                         {
                             midImg.Position = Convert.ToString(grid[colIndex, rowIndex].Value);
                         }
@@ -253,7 +253,7 @@ namespace Garsarix
                     }
                     else {
                         midPositionImg = (MidPositionImage)this.pnlMidImg.Controls[0];
-                        if (colIndex == 0)
+                        if (colIndex == ConditionAttr.INDEX_POS)
                         {
                             midPositionImg.Position = Convert.ToString(grid[colIndex, rowIndex].Value);
                         }
@@ -266,7 +266,7 @@ namespace Garsarix
                         // The end panel holds the push image only when push-on-go is ON, and the
                         // cast depends on that.
                         lastImg = (EndPushImage)this.pnlEndImg.Controls[0];
-                        if (colIndex == 0)
+                        if (colIndex == ConditionAttr.INDEX_POS)
                         {
                             lastImg.Position = Convert.ToString(grid[colIndex, rowIndex].Value);
                         }
@@ -277,7 +277,7 @@ namespace Garsarix
                     }
                     else {
                         lastPositionImg = (EndPositionImage)this.pnlEndImg.Controls[0];
-                        if (colIndex == 0)
+                        if (colIndex == ConditionAttr.INDEX_POS)
                         {
                             lastPositionImg.Position = Convert.ToString(grid[colIndex, rowIndex].Value);
                         }

@@ -227,7 +227,7 @@ namespace Garsarix
             ConditionAttr conditionAttr = new ConditionAttr();
             
             //位置の入力範囲チェック
-            int? pos = conditionAttr.ToSaveDataInt(mlblCurPos.Text, 0);
+            int? pos = conditionAttr.ToSaveDataInt(mlblCurPos.Text, ConditionAttr.INDEX_POS);
             // The recorded position must lie within the stop-position Min/Max defined by
             // ConditionAttr. Otherwise it is refused with a warning, and nothing is written to the
             // table or graph.
@@ -242,7 +242,7 @@ namespace Garsarix
 
                 // The captured position goes into column 0 of the selected row. The image panel is
                 // then updated with that value and the row's push width.
-                conditionTable.SetValue(mlblCurPos.Text, cmbStopPosition.SelectedIndex, 0);
+                conditionTable.SetValue(mlblCurPos.Text, cmbStopPosition.SelectedIndex, ConditionAttr.INDEX_POS);
 
                 //タブ押し幅
                 string pushWidth = conditionTable.Grid["PushWidth", cmbStopPosition.SelectedIndex].Value.ToString();

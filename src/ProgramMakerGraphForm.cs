@@ -210,7 +210,7 @@ namespace Garsarix
                 this.mtxtStartPos.Text = this.mtxtStartPos.PreValue;
                 return;
             }
-            else if (!this.pService.Validate(this.mtxtStartPos.Text.Trim(), new ConditionAttr(), 0))
+            else if (!this.pService.Validate(this.mtxtStartPos.Text.Trim(), new ConditionAttr(), ConditionAttr.INDEX_POS))
             {
                 // Input the check rejects is thrown away the same way, so the box only ever keeps
                 // an accepted value.
@@ -232,7 +232,7 @@ namespace Garsarix
                 this.mtxtMidPos.Text = this.mtxtMidPos.PreValue;
                 return;
             }
-            else if (!this.pService.Validate(this.mtxtMidPos.Text.Trim(), new ConditionAttr(), 0))
+            else if (!this.pService.Validate(this.mtxtMidPos.Text.Trim(), new ConditionAttr(), ConditionAttr.INDEX_POS))
             {
                 this.mtxtMidPos.Text = this.mtxtMidPos.PreValue;
                 return;
@@ -251,7 +251,7 @@ namespace Garsarix
                 this.mtxtEndPos.Text = this.mtxtEndPos.PreValue;
                 return;
             }
-            else if (!this.pService.Validate(this.mtxtEndPos.Text.Trim(), new ConditionAttr(), 0))
+            else if (!this.pService.Validate(this.mtxtEndPos.Text.Trim(), new ConditionAttr(), ConditionAttr.INDEX_POS))
             {
                 this.mtxtEndPos.Text = this.mtxtEndPos.PreValue;
                 return;
