@@ -607,10 +607,10 @@ namespace Garsarix
                 Double tempValue = Convert.ToDouble(value);
 
                 // 桁数を取得   
-                Int32 dlistBuf;
+                Int32 decimalPlaces;
                 // Dl is the number of decimal places of the row. Values are sent as integers
                 // scaled by 10^Dl. A Dl that does not parse is rejected.
-                Boolean result = Int32.TryParse(dgvParam["Dl", index].Value.ToString(), out dlistBuf);
+                Boolean result = Int32.TryParse(dgvParam["Dl", index].Value.ToString(), out decimalPlaces);
 
                 // 桁数を資料通りの値に直す   
                 if (result == false)
@@ -618,7 +618,7 @@ namespace Garsarix
                     return false;
                 }
                 // Scales the value to the controller integer. With Dl = 2, "1.25" becomes 125.
-                for (int i = 0; i < dlistBuf; i++)
+                for (int i = 0; i < decimalPlaces; i++)
                 {
                     tempValue *= 10;
                 }
@@ -1861,45 +1861,45 @@ namespace Garsarix
             {    //操作開始スタートフラグ   
                 return;
             }
-            SMainteInfo pvp = ctrl.GetMainteInfo();
+            SMainteInfo mainteInfo = ctrl.GetMainteInfo();
             //paramListは、パラメータ表示ところで取得、操作している。   
-            if ((pvp.TLMC != Mainte_Last.TLMC) || (lblValTLMC.Text == ""))
+            if ((mainteInfo.TLMC != Mainte_Last.TLMC) || (lblValTLMC.Text == ""))
             {
-                lblValTLMC.Text = pvp.TLMC.ToString();
-                Mainte_Last.TLMC = pvp.TLMC;
+                lblValTLMC.Text = mainteInfo.TLMC.ToString();
+                Mainte_Last.TLMC = mainteInfo.TLMC;
             }
             // Redraws only on a change, on an empty label, or after a unit switch. This keeps the
             // label from being rewritten on every tick.
-            if ((pvp.ODOM != Mainte_Last.ODOM) || (lblValODOM.Text == "") || (FlgChngUnit == 1))
+            if ((mainteInfo.ODOM != Mainte_Last.ODOM) || (lblValODOM.Text == "") || (FlgChngUnit == 1))
             {
-                lblValODOM.Text = pvp.ODOM.ToString();
+                lblValODOM.Text = mainteInfo.ODOM.ToString();
                 if (rbKm.Checked)
                 {
-                    UInt32 u = pvp.ODOM;
+                    UInt32 u = mainteInfo.ODOM;
                     // km display uses integer division. For example, 1999 m is shown as 1 km.
                     u /= MecDefine.VAL_CNV_UNITS_M_TO_KM;  //km表示の場合は1/1000   
                     lblValODOM.Text = u.ToString();
                 }
-                Mainte_Last.ODOM = pvp.ODOM;
+                Mainte_Last.ODOM = mainteInfo.ODOM;
             }
             // TMCT and ODOT are shown from the parameter list, not from the maintenance info.
-            UInt32 ul = (uint)paramList[MecDefine.NO_ARY_PARA_USER_TMCT].Value;    //パラメータ一覧より取得   
-            UInt32 ull = (uint)paramList[MecDefine.NO_ARY_PARA_USER_ODOT].Value;   //パラメータ一覧より取得   
-            if ((ul != TMCT_Last) || (lblValTMCT.Text == ""))
+            UInt32 tmct = (uint)paramList[MecDefine.NO_ARY_PARA_USER_TMCT].Value;    //パラメータ一覧より取得   
+            UInt32 odot = (uint)paramList[MecDefine.NO_ARY_PARA_USER_ODOT].Value;   //パラメータ一覧より取得   
+            if ((tmct != TMCT_Last) || (lblValTMCT.Text == ""))
             {
-                lblValTMCT.Text = ul.ToString();
-                TMCT_Last = ul;
+                lblValTMCT.Text = tmct.ToString();
+                TMCT_Last = tmct;
             }
-            if ((ull != ODOT_Last) || (lblValODOT.Text == "") || (FlgChngUnit == 1))
+            if ((odot != ODOT_Last) || (lblValODOT.Text == "") || (FlgChngUnit == 1))
             {
-                lblValODOT.Text = ull.ToString();
+                lblValODOT.Text = odot.ToString();
                 if (rbKm.Checked)
                 {
-                    UInt32 u = ull;
+                    UInt32 u = odot;
                     u /= MecDefine.VAL_CNV_UNITS_M_TO_KM;  //km表示の場合は1/1000   
                     lblValODOT.Text = u.ToString();
                 }
-                ODOT_Last = ull;
+                ODOT_Last = odot;
             }
             // Cleared only after both ODOM and ODOT have been redrawn in the new unit.
             FlgChngUnit = 0;

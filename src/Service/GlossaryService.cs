@@ -29,7 +29,7 @@ namespace Garsarix.Service
             string[] dicRow = Regex.Split(dic, "\r\n");
 
             List<string> wordList = new List<string>();
-            string key_congr = "";
+            string currentKey = "";
 
             // Each data row is key,word. Rows that share a key must sit together: a key that
             // appears again after another key makes Dictionary.Add throw ArgumentException.
@@ -42,7 +42,7 @@ namespace Garsarix.Service
                 {
                     // When the final row is blank or a comment, the open group is stored here,
                     // before that row is skipped.
-                    _dictionary.Add(key_congr, wordList);
+                    _dictionary.Add(currentKey, wordList);
                 }
 
                 //コメント行と空行は読み込まない
@@ -55,16 +55,16 @@ namespace Garsarix.Service
                 string[] rowSplit = row.Split(',');
 
                 //初回読み取りの場合、KEY set
-                if (key_congr == "")
+                if (currentKey == "")
                 {
-                    key_congr = rowSplit[0];
+                    currentKey = rowSplit[0];
                 }
 
                 //key_congrが、1つ前の読み取りKeyと一致していなかった場合
                 //Dictionaryにaddする。
-                if (rowSplit[0] != key_congr)
+                if (rowSplit[0] != currentKey)
                 {
-                    _dictionary.Add(key_congr, wordList);
+                    _dictionary.Add(currentKey, wordList);
                     wordList = new List<string>();
                 }
 
@@ -79,12 +79,12 @@ namespace Garsarix.Service
                 wordList.Add(wrd);
 
                 //Keyを記録しておく
-                key_congr = rowSplit[0];
+                currentKey = rowSplit[0];
 
                 //最終読み取り
                 if (i == dicRow.Length - 1)
                 {
-                    _dictionary.Add(key_congr, wordList);
+                    _dictionary.Add(currentKey, wordList);
                 }
             }
 
@@ -125,18 +125,18 @@ namespace Garsarix.Service
             // GetWordImage relies on that null to fall back to NotEntry.PNG.
             try
             {
-                string PATH = IMG_PATH;
+                string folder = IMG_PATH;
                 // Only a LOCALE of exactly "en-US" switches to the English image folder; any other
                 // value uses the default folder.
                 if (Garsarix.Properties.Settings.Default.LOCALE == MecConst.CULTURE_EN_US)
                 {
-                    PATH = IMG_PATH_EN;
+                    folder = IMG_PATH_EN;
                 }
                 //画像フォルダパス
-                string Path = System.IO.Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + PATH;
+                string dir = System.IO.Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + folder;
 
                 //画像ロード
-                Bitmap img = (Bitmap)Bitmap.FromFile(Path + fileName);
+                Bitmap img = (Bitmap)Bitmap.FromFile(dir + fileName);
 
                 // Image.FromFile keeps the file open until the returned image is disposed.
                 return img;
