@@ -303,10 +303,10 @@ namespace Garsarix
             }
         }
 
-        /// <summary>ポジションのテキストボックスにカーソルが当たった時ツールキットに情報を表示する処理です。</summary>
+        /// <summary>ポジションのテキストボックスにカーソルが当たった時ツールチップに情報を表示する処理です。</summary>
         private void mtxtPos_MouseEnter(object sender, EventArgs e)
         {
-            // ツールキット情報を作る
+            // ツールチップ情報を作る
             string tip = this.condAttr.StopPosition.MinDisp + MecResources.COND_RANGE_SYMBOL + this.condAttr.StopPosition.MaxDisp;
             // 表示する
             this.toolTip.SetToolTip((MecPosText)sender, tip);

@@ -45,7 +45,7 @@ namespace Garsarix.Parts
 		}
 
 		/// <summary>
-		/// modelr service。
+		/// ProgramMakeService。
 		/// </summary>
 		private ProgramMakeService pSrv;
 		/// <summary>

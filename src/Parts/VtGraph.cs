@@ -55,7 +55,7 @@ namespace Garsarix.Parts
 		/// </summary>
 		private int INDEX_GO = 2;
 		/// <summary>
-		/// modelr service。
+		/// ProgramMakeService。
 		/// </summary>
 		private ProgramMakeService pSrv;
         /// <summary>

@@ -134,7 +134,7 @@ namespace Garsarix.Parts
         }
 
         /// <summary>
-        /// 速度モックスLeaveイベント
+        /// 速度ボックスLeaveイベント
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">イベント</param>
@@ -202,7 +202,7 @@ namespace Garsarix.Parts
         }
 
         /// <summary>
-        /// 加速モックスLeaveイベント
+        /// 加速ボックスLeaveイベント
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">イベント</param>
@@ -271,7 +271,7 @@ namespace Garsarix.Parts
         }
 
         /// <summary>
-        /// 減速モックスLeaveイベント
+        /// 減速ボックスLeaveイベント
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">イベント</param>
@@ -338,7 +338,7 @@ namespace Garsarix.Parts
         }
 
         /// <summary>
-        /// パワーモックスLeaveイベント
+        /// パワーボックスLeaveイベント
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">イベント</param>
@@ -395,7 +395,7 @@ namespace Garsarix.Parts
         }
 
         /// <summary>
-        /// 押付け幅モックスLeaveイベント
+        /// 押付け幅ボックスLeaveイベント
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">イベント</param>
