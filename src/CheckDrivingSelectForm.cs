@@ -67,11 +67,11 @@ namespace Garsarix
             // the navigation handlers do.
             if (SelectItem is ConfirmMenuEntity)
             {
-                curIndex = 2;
+                curIndex = ConfirmMenuEntity.INDEX_DRIVE_SELECT;
             }
             else
             {
-                curIndex = 1;
+                curIndex = SampleMenuEntity.INDEX_DRIVE_SELECT;
             }
             sideMenu1.CurrentIndex = curIndex;
 
@@ -97,7 +97,7 @@ namespace Garsarix
             {
                 // The same SelectItem is handed back, so it is trimmed with ClearAfter(1) before
                 // the earlier screen receives it.
-                SelectItem.ClearAfter(1);
+                SelectItem.ClearAfter(ConfirmMenuEntity.INDEX_PROGRAM_SELECT);
                 backToForm = new ProgramSelectForm(SelectItem);
             }
             else

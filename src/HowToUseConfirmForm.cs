@@ -22,7 +22,7 @@ namespace Garsarix
             SelectItem = selectItem;
 
             this.sideMenu1.SelectItem = selectItem;
-            this.sideMenu1.CurrentIndex = 2;
+            this.sideMenu1.CurrentIndex = HowToMenuEntity.INDEX_CONFIRM;
 
             // Each link's Tag holds the glossary key that lnkExplain_LinkClicked passes on through
             // the sender. A link with no Tag set here gets only whatever the designer gave it.
@@ -123,7 +123,7 @@ namespace Garsarix
             ctrl.Stop();
             // The selections beyond the first are cleared so that the previous screen starts again
             // from that point.
-            SelectItem.ClearAfter(1);
+            SelectItem.ClearAfter(HowToMenuEntity.INDEX_MOVE_TYPE);
             BaseForm frmNext = new HowToUseForm(SelectItem);
             frmNext.ShowForm(this);
         }

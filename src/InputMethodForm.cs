@@ -109,7 +109,7 @@ namespace Garsarix
             BaseForm nextForm;
             if (SelectItem is SampleMenuEntity)
             {
-                SelectItem.ClearAfter(2);
+                SelectItem.ClearAfter(SampleMenuEntity.INDEX_SAMPLE_SELECT);
                 nextForm = new SampleProgramSelectForm(SelectItem);
             }
             else

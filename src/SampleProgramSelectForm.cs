@@ -368,7 +368,7 @@ namespace Garsarix
 
             this.sideMenu1.SelectItem   = this.SelectItem;
             // Index 2 marks this step as the current one in the side menu.
-            this.sideMenu1.CurrentIndex = 2;
+            this.sideMenu1.CurrentIndex = SampleMenuEntity.INDEX_SAMPLE_SELECT;
 
             // 取得したダイアログモード(PTP用プログラム登録)をチェック
             if (this.SelectItem.SampleSelect == SelectItemEntity.SAMPLE_SELECT.POINT2)
@@ -414,7 +414,7 @@ namespace Garsarix
             BaseForm changeForm = new CheckDrivingSelectForm( this.SelectItem );
 
             // 一つ前の分まで選択値をクリアする
-            this.SelectItem.ClearAfter( 1 );
+            this.SelectItem.ClearAfter( SampleMenuEntity.INDEX_DRIVE_SELECT );
 
             changeForm.ShowForm(this);
         }
