@@ -593,9 +593,9 @@ namespace Garsarix.Service
                     ((conditionList[1].StopPosition - conditionList[0].StopPosition) / 2);
 
                 // Speed of the added mid entry is held to at most 10000.
-                if (progressForm.Condition[2].Vel > 10000 && progressForm.Condition[2].Vel != null)
+                if (progressForm.Condition[2].Vel > MecConst.VEL_SAFETY && progressForm.Condition[2].Vel != null)
                 {
-                    progressForm.Condition[2].Vel = (uint)10000;
+                    progressForm.Condition[2].Vel = MecConst.VEL_SAFETY;
                 }
             }
             #endregion
